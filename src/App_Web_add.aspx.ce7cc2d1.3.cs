@@ -12,7 +12,6 @@ namespace ASP
     using System.Web.UI.HtmlControls;
     
     
-    [System.Runtime.CompilerServices.CompilerGlobalScopeAttribute()]
     public partial class passwords_templates_add_aspx : global::passwords_templates_add {
         
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]

@@ -12,7 +12,7 @@ namespace ASP {
     
     
     [System.Runtime.CompilerServices.CompilerGlobalScopeAttribute()]
-    public class passwords_templates_add_aspx : global::passwords_templates_add {
+    public partial class passwords_templates_add_aspx : global::passwords_templates_add {
         
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private Telerik.Web.UI.RadPageView __BuildControlCustomizeFieldsPage() {

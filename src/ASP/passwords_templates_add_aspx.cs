@@ -1,6 +1,5 @@
 namespace ASP {
     
-    [System.Runtime.CompilerServices.CompilerGlobalScopeAttribute()]
     public partial class passwords_templates_add_aspx : global::passwords_templates_add {
         
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]

@@ -79,6 +79,40 @@ public partial class passwords_templates_add : System.Web.UI.Page
     }
 
 
+    protected void Page_Init(object sender, EventArgs e)
+    {
+        int PasswordListID;
+        if (Page.IsPostBack == false && int.TryParse(Request.QueryString["list"], out PasswordListID))
+        {
+            PopulateImageComboBox();
+            PopulateFieldsFromPasswordList(PasswordListID);
+        }
+    }
+
+    public void ApplyPasswordListColumnSettings(string PasswordListID, string ColumnID)
+    {
+        DataTable dt = Passwordstate.PasswordList.QueryPasswordListColumns(PasswordListID);
+
+        foreach (DataRow dr in dt.Rows)
+        {
+            string column = dr["ColumnID"].ToString();
+            if (ColumnID != "" && ColumnID != column)
+                continue;
+
+            ((CheckBox)FindControl(column + "CheckBox")).Checked = Convert.ToBoolean(dr["Enabled"]);
+            ((CheckBox)FindControl(column + "RequiredCheckBox")).Checked = Convert.ToBoolean(dr["Required"]);
+            ((CheckBox)FindControl(column + "HideColumnCheckBox")).Checked = Convert.ToBoolean(dr["HideColumn"]);
+            if (dr["FieldNumber"] != DBNull.Value)
+            {
+                ((CheckBox)FindControl(column + "EncryptCheckBox")).Checked = Convert.ToBoolean(dr["Encrypt"]);
+                ((Label)FindControl(column + "Label")).Text = dr["ColumnName"].ToString();
+                ((TextBox)FindControl(column + "Textbox")).Text = dr["ColumnName"].ToString();
+                ((RadComboBox)FindControl("GenField" + dr["FieldNumber"].ToString() + "FieldType")).SelectedValue = dr["FieldType"].ToString();
+            }
+        }
+        dt.Dispose();
+    }
+
     public void PopulateFieldsFromPasswordList(int PasswordListID )
     {
         QueryPasswordListDetails(PasswordListID.ToString());

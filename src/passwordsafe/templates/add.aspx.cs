@@ -14,7 +14,6 @@ using System.Web.Configuration;
 
 namespace ASP
 {
-    [System.Runtime.CompilerServices.CompilerGlobalScope]
     public partial class passwords_templates_add_aspx : global::passwords_templates_add
     {
         [global::System.Diagnostics.DebuggerNonUserCode()]

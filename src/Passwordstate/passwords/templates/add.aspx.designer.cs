@@ -3,7 +3,6 @@
 namespace ASP {
     
     
-    [global::System.Runtime.CompilerServices.CompilerGlobalScopeAttribute()]
     public partial class passwords_templates_add_aspx : global::passwords_templates_add {
         
         private void __RenderRadCodeBlock1(global::System.Web.UI.HtmlTextWriter __w, global::System.Web.UI.Control parameterContainer) {

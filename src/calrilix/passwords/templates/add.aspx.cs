@@ -144,6 +144,12 @@ public partial class passwords_templates_add : System.Web.UI.Page
         }
     }
 
+    protected void SaveButton_Click(object sender, EventArgs e)
+    {
+        InsertTemplateValues();
+        CancelButton_Click(sender, e);
+    }
+
     protected void SelectNewList_SelectedIndexChanged(object sender, RadComboBoxSelectedIndexChangedEventArgs e)
     {
         
