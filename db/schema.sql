@@ -73,7 +73,7 @@ CREATE TABLE passwordlistcolumns (
     required boolean NOT NULL DEFAULT false,
     hidecolumn boolean NOT NULL DEFAULT false,
     encrypt boolean NOT NULL DEFAULT false,
-    fieldtype text NOT NULL DEFAULT 'Text'
+    fieldtype text NOT NULL DEFAULT '1'    -- GenFieldNFieldType values: 1 Text, 3 Password, 6 Date Picker ...
 );
 
 CREATE TABLE listpermissions (
@@ -149,25 +149,25 @@ SELECT l.passwordlistid, c.columnid, c.columnname, c.fieldnumber,
     c.columnid IN ('Title', 'Password'), false, c.columnid = 'Password', c.fieldtype
 FROM passwordlists l
 CROSS JOIN (VALUES
-    (1, 'Title', 'Title', NULL::integer, 'Text'),
-    (2, 'UserName', 'User Name', NULL, 'Text'),
-    (3, 'Description', 'Description', NULL, 'Text'),
-    (4, 'AccountType', 'Account Type', NULL, 'Text'),
-    (5, 'URL', 'URL', NULL, 'Text'),
-    (6, 'Password', 'Password', NULL, 'Password'),
-    (7, 'PasswordStrength', 'Password Strength', NULL, 'Text'),
-    (8, 'ExpiryDate', 'Expiry Date', NULL, 'Date'),
-    (9, 'Notes', 'Notes', NULL, 'Text'),
-    (10, 'GenericField1', 'Generic Field 1', 1, 'Text'),
-    (11, 'GenericField2', 'Generic Field 2', 2, 'Text'),
-    (12, 'GenericField3', 'Generic Field 3', 3, 'Text'),
-    (13, 'GenericField4', 'Generic Field 4', 4, 'Text'),
-    (14, 'GenericField5', 'Generic Field 5', 5, 'Text'),
-    (15, 'GenericField6', 'Generic Field 6', 6, 'Text'),
-    (16, 'GenericField7', 'Generic Field 7', 7, 'Text'),
-    (17, 'GenericField8', 'Generic Field 8', 8, 'Text'),
-    (18, 'GenericField9', 'Generic Field 9', 9, 'Text'),
-    (19, 'GenericField10', 'Generic Field 10', 10, 'Text')
+    (1, 'Title', 'Title', NULL::integer, '1'),
+    (2, 'UserName', 'User Name', NULL, '1'),
+    (3, 'Description', 'Description', NULL, '1'),
+    (4, 'AccountType', 'Account Type', NULL, '1'),
+    (5, 'URL', 'URL', NULL, '1'),
+    (6, 'Password', 'Password', NULL, '3'),
+    (7, 'PasswordStrength', 'Password Strength', NULL, '1'),
+    (8, 'ExpiryDate', 'Expiry Date', NULL, '6'),
+    (9, 'Notes', 'Notes', NULL, '1'),
+    (10, 'GenericField1', 'Generic Field 1', 1, '1'),
+    (11, 'GenericField2', 'Generic Field 2', 2, '1'),
+    (12, 'GenericField3', 'Generic Field 3', 3, '1'),
+    (13, 'GenericField4', 'Generic Field 4', 4, '1'),
+    (14, 'GenericField5', 'Generic Field 5', 5, '1'),
+    (15, 'GenericField6', 'Generic Field 6', 6, '1'),
+    (16, 'GenericField7', 'Generic Field 7', 7, '1'),
+    (17, 'GenericField8', 'Generic Field 8', 8, '1'),
+    (18, 'GenericField9', 'Generic Field 9', 9, '1'),
+    (19, 'GenericField10', 'Generic Field 10', 10, '1')
 ) AS c (ord, columnid, columnname, fieldnumber, fieldtype)
 ORDER BY l.passwordlistid, c.ord;
 

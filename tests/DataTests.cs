@@ -142,7 +142,7 @@ public class DataTests
         Assert.Equal("Windows Servers", lists.Rows[0]["PasswordList"]);
         Assert.True(Convert.ToBoolean(lists.Rows[0]["ResetExpiryDate"]));
         Assert.Equal("02:30", lists.Rows[0]["PasswordResetSchedule"]);
-        Assert.Equal(2, Passwordstate.PasswordList.QueryPasswordLists(new string[] { "" }).Rows.Count);
+        Assert.Equal(Convert.ToInt32(Read("SELECT count(*) FROM passwordlists").Rows[0][0]), Passwordstate.PasswordList.QueryPasswordLists(new string[] { "" }).Rows.Count);
         Assert.Empty(Passwordstate.PasswordList.QueryPasswordLists(new string[] { "x" }).Rows);
         Assert.Equal(3, Passwordstate.PasswordGenerator.QueryPasswordGenerators(new string[] { "" }).Rows.Count);
         Assert.Single(Passwordstate.PasswordGenerator.QueryPasswordGenerators(new string[] { "2" }).Rows);

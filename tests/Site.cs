@@ -5,6 +5,7 @@ using System.Net;
 using System.Net.Http;
 using System.Text.RegularExpressions;
 using System.Web;
+using Npgsql;
 
 // A browser-like client of the running site (bash start.sh): a session cookie, GETs, and postbacks
 // that send the form as a browser would, with __EVENTTARGET and the hidden state fields.
@@ -23,6 +24,33 @@ public class Site
             form["FromAdministration"] = "on";
         site.Send("/default.aspx", form);
         return site;
+    }
+
+    public static readonly string Db = Environment.GetEnvironmentVariable("PASSWORDSTATE_DB")
+        ?? "Host=127.0.0.1;Port=5432;Database=passwordstate;Username=passwordstate;Password=passwordstate";
+
+    // Runs SQL on the site's database (@p0, @p1, ... are the arguments) and returns the first cell.
+    public static object Sql(string sql, params object[] args)
+    {
+        using (var connection = new NpgsqlConnection(Db))
+        using (var command = new NpgsqlCommand(sql, connection))
+        {
+            for (int i = 0; i < args.Length; i++)
+                command.Parameters.AddWithValue("p" + i, args[i]);
+            connection.Open();
+            return command.ExecuteScalar();
+        }
+    }
+
+    // A new password list with list 1's columns, changed by the SET clause, that jsmith may modify.
+    public static int NewList(string set)
+    {
+        var id = (int)Sql("INSERT INTO passwordlists (passwordlist) VALUES ('Test List') RETURNING passwordlistid");
+        Sql("UPDATE passwordlists SET " + set + " WHERE passwordlistid = @p0", id);
+        Sql("INSERT INTO passwordlistcolumns (passwordlistid, columnid, columnname, fieldnumber, enabled, required, hidecolumn, encrypt, fieldtype) " +
+            "SELECT @p0, columnid, columnname, fieldnumber, enabled, required, hidecolumn, encrypt, fieldtype FROM passwordlistcolumns WHERE passwordlistid = 1 ORDER BY id", id);
+        Sql("INSERT INTO listpermissions (userid, passwordlistid, permission) VALUES (1, @p0, 'M')", id);
+        return id;
     }
 
     public Page Get(string path)

@@ -542,8 +542,6 @@ namespace ASP {
         private void __BuildControl__control203(global::Telerik.Web.UI.RadComboBoxItemCollection @__ctrl) {
             @__ctrl.Add(this.__BuildControl__control204());
             @__ctrl.Add(this.__BuildControl__control205());
-            @__ctrl.Add(this.__BuildControl__control206());
-            @__ctrl.Add(this.__BuildControl__control207());
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -563,26 +561,6 @@ namespace ASP {
             @__ctrl.ApplyStyleSheetSkin(this);
             @__ctrl.Text = "Password authentication";
             @__ctrl.Value = "1";
-            return @__ctrl;
-        }
-        
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        private global::Telerik.Web.UI.RadComboBoxItem __BuildControl__control206() {
-            global::Telerik.Web.UI.RadComboBoxItem @__ctrl;
-            @__ctrl = new global::Telerik.Web.UI.RadComboBoxItem();
-            @__ctrl.ApplyStyleSheetSkin(this);
-            @__ctrl.Text = "Active Directory authentication";
-            @__ctrl.Value = "2";
-            return @__ctrl;
-        }
-        
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        private global::Telerik.Web.UI.RadComboBoxItem __BuildControl__control207() {
-            global::Telerik.Web.UI.RadComboBoxItem @__ctrl;
-            @__ctrl = new global::Telerik.Web.UI.RadComboBoxItem();
-            @__ctrl.ApplyStyleSheetSkin(this);
-            @__ctrl.Text = "Passwordstate authentication";
-            @__ctrl.Value = "3";
             return @__ctrl;
         }
         

@@ -38,6 +38,30 @@ namespace ASP {
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private global::System.Web.UI.LiteralControl __BuildControl__control704() {
             global::System.Web.UI.LiteralControl @__ctrl;
+            @__ctrl = new global::System.Web.UI.LiteralControl("</td>\r\n                            </tr>\r\n                            <tr>\r\n                                <td>Password List:</td>\r\n                                <td>");
+            return @__ctrl;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::Telerik.Web.UI.RadComboBox __BuildControlSelectNewList() {
+            global::Telerik.Web.UI.RadComboBox @__ctrl;
+            @__ctrl = new global::Telerik.Web.UI.RadComboBox();
+            this.SelectNewList = @__ctrl;
+            @__ctrl.ApplyStyleSheetSkin(this);
+            @__ctrl.ID = "SelectNewList";
+            @__ctrl.Skin = "Metro";
+            @__ctrl.Width = new global::System.Web.UI.WebControls.Unit(300D, global::System.Web.UI.WebControls.UnitType.Pixel);
+            @__ctrl.DataSourceID = "LocalDataSource4";
+            @__ctrl.DataTextField = "PasswordList";
+            @__ctrl.DataValueField = "PasswordListID";
+            @__ctrl.AutoPostBack = true;
+            @__ctrl.SelectedIndexChanged += new global::Telerik.Web.UI.RadComboBoxSelectedIndexChangedEventHandler(this.SelectNewList_SelectedIndexChanged);
+            return @__ctrl;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::System.Web.UI.LiteralControl __BuildControl__control738() {
+            global::System.Web.UI.LiteralControl @__ctrl;
             @__ctrl = new global::System.Web.UI.LiteralControl("</td>\r\n                            </tr>\r\n                            <tr>\r\n                                <td>Password Expiry:</td>\r\n                                <td>");
             return @__ctrl;
         }
@@ -489,6 +513,16 @@ namespace ASP {
             @__ctrl.SelectCommand = "SELECT id AS \"RowID\", COALESCE(fieldnumber, 0) AS \"ID\", columnid AS \"ColumnID\", columnname AS \"ColumnName\", hidecolumn AS \"HideColumn\" FROM passwordlistcolumns WHERE passwordlistid = @list::int ORDER BY id";
             @__ctrl.UpdateCommand = "UPDATE passwordlistcolumns SET hidecolumn = @value WHERE columnid = @id AND passwordlistid = @list::int";
             @__ctrl.DeleteCommand = "DELETE FROM passwordlistcolumns WHERE id = @RowID::int";
+            return @__ctrl;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::Passwordstate.LocalDataSource __BuildControlLocalDataSource4() {
+            global::Passwordstate.LocalDataSource @__ctrl;
+            @__ctrl = new global::Passwordstate.LocalDataSource();
+            this.LocalDataSource4 = @__ctrl;
+            @__ctrl.ID = "LocalDataSource4";
+            @__ctrl.SelectCommand = "SELECT passwordlistid AS \"PasswordListID\", passwordlist AS \"PasswordList\" FROM passwordlists ORDER BY passwordlist";
             return @__ctrl;
         }
         

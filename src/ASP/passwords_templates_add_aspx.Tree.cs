@@ -118,7 +118,7 @@ namespace ASP {
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private global::System.Web.UI.LiteralControl __BuildControl__control19() {
             global::System.Web.UI.LiteralControl @__ctrl;
-            @__ctrl = new global::System.Web.UI.LiteralControl("\r\n                            </div>\r\n                        <!-- End of Customize Fields Tab -->\r\n\r\n                        <!-- Beginning of Template Tab -->\r\n                        <div class=\"title\" style=\"padding-left: 10px;\">Template</div>\r\n                        <table cellpadding=\"0\" cellspacing=\"0\" class=\"mystyle\" style=\"padding-left: 10px;\">\r\n                            <tr>\r\n                                <td style=\"width: 200px;\">Template Name:</td>\r\n                                <td>");
+            @__ctrl = new global::System.Web.UI.LiteralControl("\r\n                        <!-- End of Customize Fields Tab -->\r\n\r\n                        <!-- Beginning of Template Tab -->\r\n                        <div class=\"title\" style=\"padding-left: 10px;\">Template</div>\r\n                        <table cellpadding=\"0\" cellspacing=\"0\" class=\"mystyle\" style=\"padding-left: 10px;\">\r\n                            <tr>\r\n                                <td style=\"width: 200px;\">Template Name:</td>\r\n                                <td>");
             return @__ctrl;
         }
         
@@ -139,6 +139,8 @@ namespace ASP {
             __parser.AddParsedSubObject(this.__BuildControl__control703());
             __parser.AddParsedSubObject(this.__BuildControlCedentialDescription());
             __parser.AddParsedSubObject(this.__BuildControl__control704());
+            __parser.AddParsedSubObject(this.__BuildControlSelectNewList());
+            __parser.AddParsedSubObject(this.__BuildControl__control738());
             __parser.AddParsedSubObject(this.__BuildControlPasswordExpiryType());
             __parser.AddParsedSubObject(this.__BuildControl__control709());
             __parser.AddParsedSubObject(this.__BuildControlChangeInterval());
@@ -158,6 +160,7 @@ namespace ASP {
             __parser.AddParsedSubObject(this.__BuildControlLocalDataSource1());
             __parser.AddParsedSubObject(this.__BuildControlLocalDataSource2());
             __parser.AddParsedSubObject(this.__BuildControlLocalDataSource3());
+            __parser.AddParsedSubObject(this.__BuildControlLocalDataSource4());
             __parser.AddParsedSubObject(this.__BuildControlSaveButton());
             __parser.AddParsedSubObject(this.__BuildControl__control717());
             __parser.AddParsedSubObject(this.__BuildControlCancelButton());

@@ -39,7 +39,7 @@ namespace SignIn
             }
 
             context.Response.ContentType = "text/html";
-            context.Response.Write("<!DOCTYPE html>\n<html><head><title>Sign in</title></head><body>\n");
+            context.Response.Write("<!DOCTYPE html>\n<html><head><title>Sign in</title><link href=\"/images/favicon.png\" rel=\"icon\" /></head><body>\n");
             if (context.Request.QueryString["m"] == "na")
                 context.Response.Write("<p>Please sign in first.</p>\n");
             context.Response.Write("<form method=\"post\" action=\"/default.aspx\"><select name=\"UserID\">\n");

@@ -308,6 +308,8 @@ public partial class passwords_templates_add {
 
     protected global::Passwordstate.LocalDataSource LocalDataSource3;
 
+    protected global::Passwordstate.LocalDataSource LocalDataSource4;
+
     protected global::System.Web.UI.WebControls.Panel MainPanel;
 
     protected global::System.Web.UI.WebControls.CheckBox MultipleApproversRequired;
@@ -483,6 +485,8 @@ public partial class passwords_templates_add {
     protected global::System.Web.UI.HtmlControls.HtmlGenericControl SelectField9Settings;
 
     protected global::System.Web.UI.WebControls.TextBox SelectField9Values;
+
+    protected global::Telerik.Web.UI.RadComboBox SelectNewList;
 
     protected global::System.Web.UI.WebControls.TextBox SetExpiryDate;
 
