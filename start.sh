@@ -8,7 +8,7 @@ bash db/load.sh
 bash build.sh
 mkdir -p "$RUN"
 sed -e "s|@ROOT@|$ROOT|g" -e "s|@RUN@|$RUN|g" -e "s|@PORT@|$PORT|g" -e "s|@FASTCGI_PORT@|$FASTCGI_PORT|g" conf/nginx.conf > "$RUN/nginx.conf"
-MONO_IOMAP=all nohup fastcgi-mono-server4 /applications=/:"$ROOT/web" /socket=tcp:127.0.0.1:$FASTCGI_PORT \
+nohup fastcgi-mono-server4 /applications=/:"$ROOT/web" /socket=tcp:127.0.0.1:$FASTCGI_PORT \
     /logfile="$RUN/fastcgi.log" > "$RUN/fastcgi.out" 2>&1 &
 echo $! > "$RUN/fastcgi.pid"
 nginx -c "$RUN/nginx.conf"

@@ -1,56 +1,37 @@
 using System;
 using System.Collections.Generic;
-using System.Data;
 using System.Linq;
 using System.Text.RegularExpressions;
 using System.Web;
-using Npgsql;
 using Xunit;
 
 // Job 6: the field grids of /passwords/templates/add.aspx?list=N, on a password list of the test's own
 // (columns Title, GenericField1, Notes in that order; user 1 jsmith has Modify on it).
 public class GridTests
 {
-    static readonly string Connection = Environment.GetEnvironmentVariable("PASSWORDSTATE_DB")
-        ?? "Host=127.0.0.1;Port=5432;Database=passwordstate;Username=passwordstate;Password=passwordstate";
     const string Confirm = "if(!confirm('Are you sure you wish to delete this field?\\n\\nNote: This does not affect data previously entered to passwords.'))return false;";
-
-    static DataTable Read(string sql, params object[] args)
-    {
-        using (var conn = new NpgsqlConnection(Connection))
-        using (var cmd = new NpgsqlCommand(sql, conn))
-        {
-            for (int i = 0; i < args.Length; i++)
-                cmd.Parameters.AddWithValue("p" + i, args[i]);
-            conn.Open();
-            var dt = new DataTable();
-            dt.Load(cmd.ExecuteReader());
-            return dt;
-        }
-    }
 
     static int NewList()
     {
-        int list = (int)Read("INSERT INTO passwordlists (passwordlist) VALUES ('Grid test list') RETURNING passwordlistid").Rows[0][0];
-        Read("INSERT INTO passwordlistcolumns (passwordlistid, columnid, columnname, fieldnumber) VALUES (@p0, 'Title', 'Title', NULL), (@p0, 'GenericField1', 'Generic Field 1', 1), (@p0, 'Notes', 'Notes', NULL);"
+        int list = (int)Site.Sql("INSERT INTO passwordlists (passwordlist) VALUES ('Grid test list') RETURNING passwordlistid");
+        Site.Sql("INSERT INTO passwordlistcolumns (passwordlistid, columnid, columnname, fieldnumber) VALUES (@p0, 'Title', 'Title', NULL), (@p0, 'GenericField1', 'Generic Field 1', 1), (@p0, 'Notes', 'Notes', NULL);"
             + "INSERT INTO listpermissions (userid, passwordlistid, permission) VALUES (1, @p0, 'M')", list);
         return list;
     }
 
     static void Drop(int list)
     {
-        Read("DELETE FROM listpermissions WHERE passwordlistid = @p0; DELETE FROM passwordlistcolumns WHERE passwordlistid = @p0; DELETE FROM passwordlists WHERE passwordlistid = @p0", list);
+        Site.Sql("DELETE FROM listpermissions WHERE passwordlistid = @p0; DELETE FROM passwordlistcolumns WHERE passwordlistid = @p0; DELETE FROM passwordlists WHERE passwordlistid = @p0", list);
     }
 
     static object Hidden(int list, string column)
     {
-        var rows = Read("SELECT hidecolumn FROM passwordlistcolumns WHERE passwordlistid = @p0 AND columnid = @p1", list, column).Rows;
-        return rows.Count == 0 ? null : rows[0][0];
+        return Site.Sql("SELECT hidecolumn FROM passwordlistcolumns WHERE passwordlistid = @p0 AND columnid = @p1", list, column);
     }
 
     static void SetHidden(int list, string column, bool value)
     {
-        Read("UPDATE passwordlistcolumns SET hidecolumn = @p2 WHERE passwordlistid = @p0 AND columnid = @p1", list, column, value);
+        Site.Sql("UPDATE passwordlistcolumns SET hidecolumn = @p2 WHERE passwordlistid = @p0 AND columnid = @p1", list, column, value);
     }
 
     static string Box(int row) { return "GridGenField_r" + row + "_HideColumnCheckBox"; }
@@ -109,9 +90,9 @@ public class GridTests
 
             page = site.PostBack(page, "GridGenField", null, "Delete$0");
             Assert.Null(Hidden(list, "Title"));
-            Assert.Equal(2, Read("SELECT 1 FROM passwordlistcolumns WHERE passwordlistid = @p0", list).Rows.Count);
+            Assert.Equal(2L, Site.Sql("SELECT count(*) FROM passwordlistcolumns WHERE passwordlistid = @p0", list));
             Assert.Equal(new[] { "GenericField1", "Notes" }, Cells(page, "GridGenField", "td").Where((c, i) => i % 4 == 0));
-            Assert.Equal(19, Read("SELECT 1 FROM passwordlistcolumns WHERE passwordlistid = 1").Rows.Count);
+            Assert.Equal(19L, Site.Sql("SELECT count(*) FROM passwordlistcolumns WHERE passwordlistid = 1"));
         }
         finally
         {
@@ -143,7 +124,7 @@ public class GridTests
             SetHidden(list, "Title", true);
             page = site.PostBack(page, "GridField4", null, "Bind$0");
             Assert.True(page.Checked(Box(0)));
-            Assert.Equal(3, Read("SELECT 1 FROM passwordlistcolumns WHERE passwordlistid = @p0", list).Rows.Count);
+            Assert.Equal(3L, Site.Sql("SELECT count(*) FROM passwordlistcolumns WHERE passwordlistid = @p0", list));
 
             SetHidden(list, "Title", false);
             page = site.PostBack(page, "GridField4", null, "Delete$2");
