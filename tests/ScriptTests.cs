@@ -99,10 +99,11 @@ public class ScriptTests
                 ((IJavaScriptExecutor)driver).ExecuteScript("window.open = function (url) { window.opened = url; };");
                 choose("PasswordStrengthComboBox", "3");
                 driver.FindElement(By.CssSelector("a[href='javascript:PreviewPasswordStrengthPolicy();']")).Click();
-                Assert.Equal("/help/passwordstrengthpolicy.aspx?id=3", ((IJavaScriptExecutor)driver).ExecuteScript("return window.opened;"));
+                Assert.Equal("/help/passwordstrengthpolicy.aspx?id=3", wait.Until(d => ((IJavaScriptExecutor)d).ExecuteScript("return window.opened;")));
+                ((IJavaScriptExecutor)driver).ExecuteScript("window.opened = null;");
                 choose("PasswordGeneratorComboBox", "0");
                 driver.FindElement(By.CssSelector("a[href='javascript:PreviewPasswordGenerator();']")).Click();
-                Assert.Equal("/help/passwordgenerator.aspx?id=0", ((IJavaScriptExecutor)driver).ExecuteScript("return window.opened;"));
+                Assert.Equal("/help/passwordgenerator.aspx?id=0", wait.Until(d => ((IJavaScriptExecutor)d).ExecuteScript("return window.opened;")));
 
                 // no script error
                 Assert.Empty(driver.Manage().Logs.GetLog(LogType.Browser).Where(entry => entry.Level == LogLevel.Severe).Select(entry => entry.Message));
