@@ -26,6 +26,7 @@ public class SaveCancelTests
     public void SaveStoresTheTemplateAndItsGenericFieldsThenLeaves()
     {
         var list = Site.NewList("passwordlist = 'Save List'");
+        Site.Sql("DELETE FROM templatecustomfields WHERE fieldnumber = 1 AND passwordlistid = 1");
         var existing = (int)Site.Sql("INSERT INTO templatecustomfields (passwordlistid, fieldnumber) VALUES (1, 1) RETURNING id");
         Site.Sql("DELETE FROM templatecustomfields WHERE fieldnumber = 2 AND passwordlistid = 2");
         var name = "Template " + Guid.NewGuid().ToString("N").Substring(0, 8);
