@@ -36,7 +36,7 @@ public class ListSettingsTests
         Assert.Equal("1252", page.Selected("CodePage"));
         Assert.Equal("1", page.Selected("AuthenticationType"));
         Assert.Contains("display:block", page.Attribute("AuthPassword", "style").Replace(" ", ""));
-        Assert.Equal("Secret8", page.Attribute("Password", "value"));
+        Assert.DoesNotContain("Secret8", page.Body);
         Assert.False(page.Disabled("AuthenticationPerSession"));
         foreach (var box in new[] { Tuple.Create("ResetExpiryDate", "45"), Tuple.Create("SetExpiryDate", "60"), Tuple.Create("PreventPasswordReuse", "8"), Tuple.Create("AddDaysToExpiryDate", "3") })
         {

@@ -153,7 +153,7 @@ public partial class passwords_templates_add : System.Web.UI.Page
             if (AuthenticationType.SelectedValue == "1")
             {
                 AuthPassword.Style["Display"] = "block";
-                Password.Attributes.Add("value", dr["AuthenticationPassword"].ToString());
+                Password.Text = dr["AuthenticationPassword"].ToString();
             }
             else
             {
