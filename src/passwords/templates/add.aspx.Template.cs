@@ -13,7 +13,6 @@ public partial class passwords_templates_add : System.Web.UI.Page
 
     protected void Page_Load(object sender, EventArgs e)
     {
-        Macro macro = new Macro();
         SQLCommands sqlCommands = new SQLCommands();
         GridButtonColumn buttonCol = (GridButtonColumn)GridField4.MasterTableView.Columns.FindByUniqueName("Delete");
         buttonCol.ConfirmText = "Are you sure you wish to delete this field?\\n\\nNote: This does not affect data previously entered to passwords.";
@@ -70,10 +69,10 @@ public partial class passwords_templates_add : System.Web.UI.Page
     {
         if (sender.GetType() == typeof(CheckBox))
         {
-            CheckBox temp = (CheckBox)sender;
-            GridDataItem item = (GridDataItem)temp.NamingContainer;
-            String ID = item["ColumnID"].Text.ToString();
-            LocalDataSource3.Update(temp.Checked, ID);
+            CheckBox checkBox = (CheckBox)sender;
+            GridDataItem item = (GridDataItem)checkBox.NamingContainer;
+            String ID = item["ColumnID"].Text;
+            LocalDataSource3.Update(checkBox.Checked, ID);
         }
 
         GridGenField.Rebind();
@@ -113,18 +112,18 @@ public partial class passwords_templates_add : System.Web.UI.Page
         {
             templateFound = false;
             String ID = item["ID"].Text;
-            DataTable PGgenFields = sqlCommands.TemplateCustomFieldGet(int.Parse(ID));
+            DataTable customFields = sqlCommands.TemplateCustomFieldGet(int.Parse(ID));
             // Process data for generic fields 1 and 2
-            if (item["ID"].Text.ToString().Equals("1") || item["ID"].Text.ToString().Equals("2"))
+            if (item["ID"].Text.Equals("1") || item["ID"].Text.Equals("2"))
             {
-                foreach (DataRow row in PGgenFields.Rows)
+                foreach (DataRow row in customFields.Rows)
                 {
-                    if (item["ID"].Text.ToString().Equals(row["PasswordListID"].ToString()))
+                    if (item["ID"].Text.Equals(row["PasswordListID"].ToString()))
                     {
                         templateFound = true;
-                        TextBox temp = (TextBox)item.FindControl("genericField" + item["ID"].Text.ToString() + "Txt");
-                        macro.setPrefix(item["ID"].Text.ToString());
-                        macro.returnValues(temp.Text);
+                        TextBox textBox = (TextBox)item.FindControl("genericField" + item["ID"].Text + "Txt");
+                        macro.setPrefix(item["ID"].Text);
+                        macro.returnValues(textBox.Text);
                         templateData.DefaultField = macro.HasDefault;
                         macro.Default = "";
                         sqlCommands.TemplateCustomFieldUpdateByID(int.Parse(row["ID"].ToString()), macro, templateData);
@@ -133,12 +132,12 @@ public partial class passwords_templates_add : System.Web.UI.Page
                 }
                 if (templateFound == false)
                 {
-                    TextBox temp = (TextBox)item.FindControl("genericField" + item["ID"].Text.ToString() + "Txt");
-                    macro.setPrefix(item["ID"].Text.ToString());
-                    macro.returnValues(temp.Text);
+                    TextBox textBox = (TextBox)item.FindControl("genericField" + item["ID"].Text + "Txt");
+                    macro.setPrefix(item["ID"].Text);
+                    macro.returnValues(textBox.Text);
                     templateData.DefaultField = macro.HasDefault;
                     macro.Default = "";
-                    sqlCommands.TemplateGenericFieldUpdateOrInsertByIDAndName(int.Parse(item["ID"].Text.ToString()).ToString(), macro, templateData);
+                    sqlCommands.TemplateGenericFieldUpdateOrInsertByIDAndName(item["ID"].Text, macro, templateData);
                 }
             }
         }

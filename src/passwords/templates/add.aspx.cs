@@ -37,9 +37,9 @@ public partial class passwords_templates_add : System.Web.UI.Page
             if (validImages.IndexOf(fFile.Extension) >= 0)
             {
                 RadComboBoxItem item = new RadComboBoxItem();
-                item.Text = fFile.Name.ToString().ToLower();
-                item.Value = fFile.Name.ToString().ToLower();
-                item.ImageUrl = "/images/LookupImages/" + fFile.Name.ToString().ToLower();
+                item.Text = fFile.Name.ToLower();
+                item.Value = fFile.Name.ToLower();
+                item.ImageUrl = "/images/LookupImages/" + fFile.Name.ToLower();
 
                 ImageComboBox.Items.Insert(i, item);
                 i++;
@@ -53,13 +53,13 @@ public partial class passwords_templates_add : System.Web.UI.Page
     {
         if (ImageComboBox.SelectedValue != "")
         {
-            ImageComboBox.Width = Convert.ToInt32("285");
+            ImageComboBox.Width = 285;
             NodeImage.ImageUrl = ImageComboBox.SelectedItem.ImageUrl;
             NodeImage.Visible = true;
         }           
         else
         {
-            ImageComboBox.Width = Convert.ToInt32("307");
+            ImageComboBox.Width = 307;
             NodeImage.Visible = false;
         }
     }
@@ -121,14 +121,13 @@ public partial class passwords_templates_add : System.Web.UI.Page
 
     public void QueryPasswordListDetails(string PasswordListID)
     {
-        DataTable dt = new DataTable();
         string nodeImage = "";
 
-        dt = Passwordstate.PasswordList.QueryPasswordLists( new string[] {PasswordListID} );
+        DataTable dt = Passwordstate.PasswordList.QueryPasswordLists( new string[] {PasswordListID} );
 
         if (dt.Rows.Count == 0)
         {
-            Session["FunctionCall"] = "Page = " + this.Page.Request.Url.AbsolutePath + ", Method = " + System.Reflection.MethodBase.GetCurrentMethod().Name.ToString();
+            Session["FunctionCall"] = "Page = " + this.Page.Request.Url.AbsolutePath + ", Method = " + System.Reflection.MethodBase.GetCurrentMethod().Name;
             Response.Redirect("/error/recordnotfound.aspx", false);
         }
 
@@ -136,7 +135,7 @@ public partial class passwords_templates_add : System.Web.UI.Page
         {
             PasswordList.Text = dr["PasswordList"].ToString();
             Description.Text = dr["Description"].ToString();
-            RadEditor1.Content = (string)dr["Guide"].ToString();
+            RadEditor1.Content = dr["Guide"].ToString();
 
             AllowExport.Checked = Convert.ToBoolean(dr["AllowExport"]);
             TimeBasedAccessRequired.Checked = Convert.ToBoolean(dr["TimeBasedAccessRequired"]);
@@ -177,7 +176,7 @@ public partial class passwords_templates_add : System.Web.UI.Page
             {
                 ExpiryDateResetOption.Checked = false;
                 ResetExpiryDate.Enabled = false;
-                ResetExpiryDate.Text = 0.ToString();
+                ResetExpiryDate.Text = "0";
             }
             else
             {
@@ -190,7 +189,7 @@ public partial class passwords_templates_add : System.Web.UI.Page
             {
                 SetExpiryDateOption.Checked = false;
                 SetExpiryDate.Enabled = false;
-                SetExpiryDate.Text = 0.ToString();
+                SetExpiryDate.Text = "0";
             }
             else
             {
@@ -238,7 +237,7 @@ public partial class passwords_templates_add : System.Web.UI.Page
         }
         dt.Dispose();
 
-        ImageComboBox.Width = Convert.ToInt32("285");
+        ImageComboBox.Width = 285;
         NodeImage.ImageUrl = nodeImage;
         NodeImage.Visible = true;
 
@@ -257,13 +256,11 @@ public partial class passwords_templates_add : System.Web.UI.Page
 
     public void QueryPasswordGenerators(string PasswordGeneratorID)
     {
-        DataTable dt = new DataTable();
-
-        dt = Passwordstate.PasswordGenerator.QueryPasswordGenerators(new string[] {""});
+        DataTable dt = Passwordstate.PasswordGenerator.QueryPasswordGenerators(new string[] {""});
 
         if (dt.Rows.Count == 0)
         {
-            Session["FunctionCall"] = "Page = " + this.Page.Request.Url.AbsolutePath + ", Method = " + System.Reflection.MethodBase.GetCurrentMethod().Name.ToString();
+            Session["FunctionCall"] = "Page = " + this.Page.Request.Url.AbsolutePath + ", Method = " + System.Reflection.MethodBase.GetCurrentMethod().Name;
             Response.Redirect("/error/recordnotfound.aspx", false);
         }
         else
@@ -294,7 +291,6 @@ public partial class passwords_templates_add : System.Web.UI.Page
             radComboBox.ID == "GenField1PasswordGenerator" || 
             radComboBox.ID == "GenField2PasswordGenerator" || 
             radComboBox.ID == "GenField3PasswordGenerator" || 
-            radComboBox.ID == "GenField4PasswordGenerator" || 
             radComboBox.ID == "GenField4PasswordGenerator" || 
             radComboBox.ID == "GenField5PasswordGenerator" || 
             radComboBox.ID == "GenField6PasswordGenerator" || 
