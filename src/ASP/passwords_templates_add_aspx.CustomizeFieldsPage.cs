@@ -799,14 +799,12 @@ namespace ASP {
             System.Web.UI.LiteralControl __ctrl170;
             __ctrl170 = this.__BuildControl__control702();
             __parser.AddParsedSubObject(__ctrl170);
-            passwords_templates_add_aspx __autoHandlers = this;
-            object[] __ctrl172 = new object[] {
+            this.__PageInspector_SetTraceData(new object[] {
                 @__ctrl,
                 null,
-                ((int)(94479)),
-                ((int)(66917)),
-                false};
-            __autoHandlers.__PageInspector_SetTraceData(__ctrl172);
+                94479,
+                66917,
+                false});
             return @__ctrl;
         }
     }

@@ -744,13 +744,13 @@ namespace ASP
             #line hidden
             
             #line 4254 "..\..\passwords\templates\passwords_templates_add.aspx"
-((global::System.Web.UI.Control)(@__ctrl)).ApplyStyleSheetSkin(this);
+@__ctrl.ApplyStyleSheetSkin(this);
             
             #line default
             #line hidden
             
             #line 4254 "..\..\passwords\templates\passwords_templates_add.aspx"
-((global::System.Web.UI.Control)(@__ctrl)).ID = "AG_MinuteRadComboBox";
+@__ctrl.ID = "AG_MinuteRadComboBox";
             
             #line default
             #line hidden
@@ -1129,13 +1129,13 @@ this.__PageInspector_SetTraceData(@__ctrl, null, 93984, 304, true);
             #line hidden
             
             #line 3016 "..\..\passwords\templates\passwords_templates_add.aspx"
-((System.Web.UI.Control)(@__ctrl)).ApplyStyleSheetSkin(this);
+@__ctrl.ApplyStyleSheetSkin(this);
             
             #line default
             #line hidden
             
             #line 3016 "..\..\passwords\templates\passwords_templates_add.aspx"
-((System.Web.UI.Control)(@__ctrl)).ID = "PasswordListDetailsPage";
+@__ctrl.ID = "PasswordListDetailsPage";
             
             #line default
             #line hidden

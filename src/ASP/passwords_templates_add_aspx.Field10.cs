@@ -18,7 +18,7 @@ public partial class passwords_templates_add_aspx : global::passwords_templates_
         RadComboBoxItem @__ctrl;
         @__ctrl = new RadComboBoxItem();
         #line 48 "..\..\passwords_templates\add.aspx"
-        ((System.Web.UI.Control)(@__ctrl)).ApplyStyleSheetSkin(this);
+        @__ctrl.ApplyStyleSheetSkin(this);
         #line default
         #line hidden
         #line 50 "..\..\passwords_templates\add.aspx"
@@ -44,7 +44,7 @@ public partial class passwords_templates_add_aspx : global::passwords_templates_
         
         #line 54 "..\..\passwords_templates\add.aspx"
         this.__PageInspector_SetTraceData(new object[] {
-                ((object)(@__ctrl)),
+                @__ctrl,
                 null,
                 157458,
                 92,
@@ -61,7 +61,7 @@ public partial class passwords_templates_add_aspx : global::passwords_templates_
         RadComboBoxItem @__ctrl;
         @__ctrl = new RadComboBoxItem();
         #line 58 "..\..\passwords_templates\add.aspx"
-        ((System.Web.UI.Control)(@__ctrl)).ApplyStyleSheetSkin(this);
+        @__ctrl.ApplyStyleSheetSkin(this);
         #line default
         #line hidden
         #line 60 "..\..\passwords_templates\add.aspx"
@@ -87,7 +87,7 @@ public partial class passwords_templates_add_aspx : global::passwords_templates_
         
         #line 64 "..\..\passwords_templates\add.aspx"
         this.__PageInspector_SetTraceData(new object[] {
-                ((object)(@__ctrl)),
+                @__ctrl,
                 null,
                 157608,
                 128,
@@ -104,7 +104,7 @@ public partial class passwords_templates_add_aspx : global::passwords_templates_
         RadComboBoxItem @__ctrl;
         @__ctrl = new RadComboBoxItem();
         #line 68 "..\..\passwords_templates\add.aspx"
-        ((System.Web.UI.Control)(@__ctrl)).ApplyStyleSheetSkin(this);
+        @__ctrl.ApplyStyleSheetSkin(this);
         #line default
         #line hidden
         #line 70 "..\..\passwords_templates\add.aspx"
@@ -130,7 +130,7 @@ public partial class passwords_templates_add_aspx : global::passwords_templates_
         
         #line 74 "..\..\passwords_templates\add.aspx"
         this.__PageInspector_SetTraceData(new object[] {
-                ((object)(@__ctrl)),
+                @__ctrl,
                 null,
                 157794,
                 119,
@@ -172,27 +172,27 @@ public partial class passwords_templates_add_aspx : global::passwords_templates_
         #line default
         #line hidden
         #line 25 "..\..\passwords_templates\add.aspx"
-        ((System.Web.UI.Control)(@__ctrl)).ApplyStyleSheetSkin(this);
+        @__ctrl.ApplyStyleSheetSkin(this);
         #line default
         #line hidden
         #line 26 "..\..\passwords_templates\add.aspx"
-        ((System.Web.UI.Control)(@__ctrl)).ID = "GenField10FieldType";
+        @__ctrl.ID = "GenField10FieldType";
         #line default
         #line hidden
         #line 28 "..\..\passwords_templates\add.aspx"
-        ((Telerik.Web.UI.RadDataBoundControl)(@__ctrl)).Skin = "Metro";
+        @__ctrl.Skin = "Metro";
         
         #line default
         #line hidden
         
         #line 37 "..\..\passwords_templates\add.aspx"
-        ((Telerik.Web.UI.ControlItemContainer)(@__ctrl)).CausesValidation = false;
+        @__ctrl.CausesValidation = false;
         
         #line default
         #line hidden
         
         #line 38 "..\..\passwords_templates\add.aspx"
-        ((Telerik.Web.UI.RadDataBoundControl)(@__ctrl)).Width = new System.Web.UI.WebControls.Unit(320D, System.Web.UI.WebControls.UnitType.Pixel);
+        @__ctrl.Width = new System.Web.UI.WebControls.Unit(320D, System.Web.UI.WebControls.UnitType.Pixel);
         
         #line default
         #line hidden
@@ -220,7 +220,7 @@ public partial class passwords_templates_add_aspx : global::passwords_templates_
         
         #line 30 "..\..\passwords_templates\add.aspx"
         this.__PageInspector_SetTraceData(new object[] {
-                ((object)(@__ctrl)),
+                @__ctrl,
                 null,
                 156443,
                 1608,
@@ -249,7 +249,7 @@ public partial class passwords_templates_add_aspx : global::passwords_templates_
         #line 87 "..\..\passwords_templates\add.aspx"
         
         this.__PageInspector_SetTraceData(new object[] {
-                ((object)(@__ctrl)),
+                @__ctrl,
                 null,
                 158051,
                 54,
@@ -279,7 +279,7 @@ public partial class passwords_templates_add_aspx : global::passwords_templates_
         #line 89 "..\..\passwords_templates\add.aspx"
         
         this.__PageInspector_SetTraceData(new object[] {
-                ((object)(@__ctrl)),
+                @__ctrl,
                 null,
                 158177,
                 146,
@@ -296,7 +296,7 @@ public partial class passwords_templates_add_aspx : global::passwords_templates_
         RadComboBoxItem @__ctrl;
         @__ctrl = new RadComboBoxItem();
         #line 109 "..\..\passwords_templates\add.aspx"
-        ((System.Web.UI.Control)(@__ctrl)).ApplyStyleSheetSkin(this);
+        @__ctrl.ApplyStyleSheetSkin(this);
         #line default
         #line hidden
         #line 111 "..\..\passwords_templates\add.aspx"
@@ -317,7 +317,7 @@ public partial class passwords_templates_add_aspx : global::passwords_templates_
         
         #line 110 "..\..\passwords_templates\add.aspx"
         this.__PageInspector_SetTraceData(new object[] {
-                ((object)(@__ctrl)),
+                @__ctrl,
                 null,
                 158633,
                 80,
@@ -334,7 +334,7 @@ public partial class passwords_templates_add_aspx : global::passwords_templates_
         RadComboBoxItem @__ctrl;
         @__ctrl = new RadComboBoxItem();
         #line 115 "..\..\passwords_templates\add.aspx"
-        ((System.Web.UI.Control)(@__ctrl)).ApplyStyleSheetSkin(this);
+        @__ctrl.ApplyStyleSheetSkin(this);
         #line default
         #line hidden
         #line 117 "..\..\passwords_templates\add.aspx"
@@ -353,7 +353,7 @@ public partial class passwords_templates_add_aspx : global::passwords_templates_
         #line default
         #line hidden
         #line 120 "..\..\passwords_templates\add.aspx"
-        ((System.Web.UI.WebControls.WebControl)(@__ctrl)).CssClass = "BaseColor";
+        @__ctrl.CssClass = "BaseColor";
         
         #line default
         #line hidden
@@ -370,7 +370,7 @@ public partial class passwords_templates_add_aspx : global::passwords_templates_
         
         #line 116 "..\..\passwords_templates\add.aspx"
         this.__PageInspector_SetTraceData(new object[] {
-                ((object)(@__ctrl)),
+                @__ctrl,
                 null,
                 158775,
                 108,
@@ -402,27 +402,27 @@ public partial class passwords_templates_add_aspx : global::passwords_templates_
         #line default
         #line hidden
         #line 102 "..\..\passwords_templates\add.aspx"
-        ((System.Web.UI.Control)(@__ctrl)).ApplyStyleSheetSkin(this);
+        @__ctrl.ApplyStyleSheetSkin(this);
         #line default
         #line hidden
         #line 103 "..\..\passwords_templates\add.aspx"
-        ((System.Web.UI.Control)(@__ctrl)).ID = "GenField10PasswordStrengthPolicy";
+        @__ctrl.ID = "GenField10PasswordStrengthPolicy";
         #line default
         #line hidden
         #line 105 "..\..\passwords_templates\add.aspx"
-        ((Telerik.Web.UI.RadDataBoundControl)(@__ctrl)).Skin = "Metro";
+        @__ctrl.Skin = "Metro";
         
         #line default
         #line hidden
         
         #line 106 "..\..\passwords_templates\add.aspx"
-        ((Telerik.Web.UI.RadDataBoundControl)(@__ctrl)).Width = new System.Web.UI.WebControls.Unit(320D, System.Web.UI.WebControls.UnitType.Pixel);
+        @__ctrl.Width = new System.Web.UI.WebControls.Unit(320D, System.Web.UI.WebControls.UnitType.Pixel);
         
         #line default
         #line hidden
         
         #line 109 "..\..\passwords_templates\add.aspx"
-        ((Telerik.Web.UI.ControlItemContainer)(@__ctrl)).CausesValidation = false;
+        @__ctrl.CausesValidation = false;
         
         #line default
         #line hidden
@@ -448,7 +448,7 @@ public partial class passwords_templates_add_aspx : global::passwords_templates_
         
         #line 107 "..\..\passwords_templates\add.aspx"
         this.__PageInspector_SetTraceData(new object[] {
-                ((object)(@__ctrl)),
+                @__ctrl,
                 null,
                 158323,
                 702,
@@ -478,7 +478,7 @@ public partial class passwords_templates_add_aspx : global::passwords_templates_
         #line 126 "..\..\passwords_templates\add.aspx"
         
         this.__PageInspector_SetTraceData(new object[] {
-                ((object)(@__ctrl)),
+                @__ctrl,
                 null,
                 159025,
                 114,
@@ -495,7 +495,7 @@ public partial class passwords_templates_add_aspx : global::passwords_templates_
         RadComboBoxItem @__ctrl;
         @__ctrl = new RadComboBoxItem();
         #line 138 "..\..\passwords_templates\add.aspx"
-        ((System.Web.UI.Control)(@__ctrl)).ApplyStyleSheetSkin(this);
+        @__ctrl.ApplyStyleSheetSkin(this);
         #line default
         #line hidden
         #line 140 "..\..\passwords_templates\add.aspx"
@@ -516,7 +516,7 @@ public partial class passwords_templates_add_aspx : global::passwords_templates_
         
         #line 139 "..\..\passwords_templates\add.aspx"
         this.__PageInspector_SetTraceData(new object[] {
-                ((object)(@__ctrl)),
+                @__ctrl,
                 null,
                 159403,
                 83,
@@ -533,7 +533,7 @@ public partial class passwords_templates_add_aspx : global::passwords_templates_
         RadComboBoxItem @__ctrl;
         @__ctrl = new RadComboBoxItem();
         #line 144 "..\..\passwords_templates\add.aspx"
-        ((System.Web.UI.Control)(@__ctrl)).ApplyStyleSheetSkin(this);
+        @__ctrl.ApplyStyleSheetSkin(this);
         #line default
         #line hidden
         #line 146 "..\..\passwords_templates\add.aspx"
@@ -552,7 +552,7 @@ public partial class passwords_templates_add_aspx : global::passwords_templates_
         #line default
         #line hidden
         #line 149 "..\..\passwords_templates\add.aspx"
-        ((System.Web.UI.WebControls.WebControl)(@__ctrl)).CssClass = "BaseColor";
+        @__ctrl.CssClass = "BaseColor";
         
         #line default
         #line hidden
@@ -569,7 +569,7 @@ public partial class passwords_templates_add_aspx : global::passwords_templates_
         
         #line 145 "..\..\passwords_templates\add.aspx"
         this.__PageInspector_SetTraceData(new object[] {
-                ((object)(@__ctrl)),
+                @__ctrl,
                 null,
                 159548,
                 108,
@@ -601,27 +601,27 @@ public partial class passwords_templates_add_aspx : global::passwords_templates_
         #line default
         #line hidden
         #line 131 "..\..\passwords_templates\add.aspx"
-        ((System.Web.UI.Control)(@__ctrl)).ApplyStyleSheetSkin(this);
+        @__ctrl.ApplyStyleSheetSkin(this);
         #line default
         #line hidden
         #line 132 "..\..\passwords_templates\add.aspx"
-        ((System.Web.UI.Control)(@__ctrl)).ID = "GenField10PasswordGenerator";
+        @__ctrl.ID = "GenField10PasswordGenerator";
         #line default
         #line hidden
         #line 134 "..\..\passwords_templates\add.aspx"
-        ((Telerik.Web.UI.RadDataBoundControl)(@__ctrl)).Skin = "Metro";
+        @__ctrl.Skin = "Metro";
         
         #line default
         #line hidden
         
         #line 135 "..\..\passwords_templates\add.aspx"
-        ((Telerik.Web.UI.RadDataBoundControl)(@__ctrl)).Width = new System.Web.UI.WebControls.Unit(320D, System.Web.UI.WebControls.UnitType.Pixel);
+        @__ctrl.Width = new System.Web.UI.WebControls.Unit(320D, System.Web.UI.WebControls.UnitType.Pixel);
         
         #line default
         #line hidden
         
         #line 138 "..\..\passwords_templates\add.aspx"
-        ((Telerik.Web.UI.ControlItemContainer)(@__ctrl)).CausesValidation = false;
+        @__ctrl.CausesValidation = false;
         
         #line default
         #line hidden
@@ -643,7 +643,7 @@ public partial class passwords_templates_add_aspx : global::passwords_templates_
         
         #line 136 "..\..\passwords_templates\add.aspx"
         this.__PageInspector_SetTraceData(new object[] {
-                ((object)(@__ctrl)),
+                @__ctrl,
                 null,
                 159139,
                 659,
@@ -672,7 +672,7 @@ public partial class passwords_templates_add_aspx : global::passwords_templates_
         #line 153 "..\..\passwords_templates\add.aspx"
         
         this.__PageInspector_SetTraceData(new object[] {
-                ((object)(@__ctrl)),
+                @__ctrl,
                 null,
                 159798,
                 54,
@@ -775,7 +775,7 @@ public partial class passwords_templates_add_aspx : global::passwords_templates_
         
         #line 95 "..\..\passwords_templates\add.aspx"
         this.__PageInspector_SetTraceData(new object[] {
-                ((object)(@__ctrl)),
+                @__ctrl,
                 null,
                 158105,
                 1753,
@@ -804,7 +804,7 @@ public partial class passwords_templates_add_aspx : global::passwords_templates_
         #line 156 "..\..\passwords_templates\add.aspx"
         
         this.__PageInspector_SetTraceData(new object[] {
-                ((object)(@__ctrl)),
+                @__ctrl,
                 null,
                 159858,
                 54,
@@ -834,7 +834,7 @@ public partial class passwords_templates_add_aspx : global::passwords_templates_
         #line 158 "..\..\passwords_templates\add.aspx"
         
         this.__PageInspector_SetTraceData(new object[] {
-                ((object)(@__ctrl)),
+                @__ctrl,
                 null,
                 159982,
                 172,
@@ -855,11 +855,11 @@ public partial class passwords_templates_add_aspx : global::passwords_templates_
         #line default
         #line hidden
         #line 162 "..\..\passwords_templates\add.aspx"
-        ((System.Web.UI.Control)(@__ctrl)).ApplyStyleSheetSkin(this);
+        @__ctrl.ApplyStyleSheetSkin(this);
         #line default
         #line hidden
         #line 163 "..\..\passwords_templates\add.aspx"
-        ((System.Web.UI.Control)(@__ctrl)).ID = "SelectField10Values";
+        @__ctrl.ID = "SelectField10Values";
         #line default
         #line hidden
         
@@ -876,7 +876,7 @@ public partial class passwords_templates_add_aspx : global::passwords_templates_
         
         #line 161 "..\..\passwords_templates\add.aspx"
         this.__PageInspector_SetTraceData(new object[] {
-                ((object)(@__ctrl)),
+                @__ctrl,
                 null,
                 160154,
                 79,
@@ -905,7 +905,7 @@ public partial class passwords_templates_add_aspx : global::passwords_templates_
         #line 167 "..\..\passwords_templates\add.aspx"
         
         this.__PageInspector_SetTraceData(new object[] {
-                ((object)(@__ctrl)),
+                @__ctrl,
                 null,
                 160233,
                 54,
@@ -981,7 +981,7 @@ public partial class passwords_templates_add_aspx : global::passwords_templates_
         
         #line 155 "..\..\passwords_templates\add.aspx"
         this.__PageInspector_SetTraceData(new object[] {
-                ((object)(@__ctrl)),
+                @__ctrl,
                 null,
                 159912,
                 381,
@@ -1010,7 +1010,7 @@ public partial class passwords_templates_add_aspx : global::passwords_templates_
         #line 169 "..\..\passwords_templates\add.aspx"
         
         this.__PageInspector_SetTraceData(new object[] {
-                ((object)(@__ctrl)),
+                @__ctrl,
                 null,
                 160293,
                 54,
@@ -1040,7 +1040,7 @@ public partial class passwords_templates_add_aspx : global::passwords_templates_
         #line 171 "..\..\passwords_templates\add.aspx"
         
         this.__PageInspector_SetTraceData(new object[] {
-                ((object)(@__ctrl)),
+                @__ctrl,
                 null,
                 160416,
                 173,
@@ -1061,11 +1061,11 @@ public partial class passwords_templates_add_aspx : global::passwords_templates_
         #line default
         #line hidden
         #line 175 "..\..\passwords_templates\add.aspx"
-        ((System.Web.UI.Control)(@__ctrl)).ApplyStyleSheetSkin(this);
+        @__ctrl.ApplyStyleSheetSkin(this);
         #line default
         #line hidden
         #line 176 "..\..\passwords_templates\add.aspx"
-        ((System.Web.UI.Control)(@__ctrl)).ID = "RadioField10Values";
+        @__ctrl.ID = "RadioField10Values";
         #line default
         #line hidden
         
@@ -1082,7 +1082,7 @@ public partial class passwords_templates_add_aspx : global::passwords_templates_
         
         #line 174 "..\..\passwords_templates\add.aspx"
         this.__PageInspector_SetTraceData(new object[] {
-                ((object)(@__ctrl)),
+                @__ctrl,
                 null,
                 160589,
                 78,
@@ -1111,7 +1111,7 @@ public partial class passwords_templates_add_aspx : global::passwords_templates_
         #line 180 "..\..\passwords_templates\add.aspx"
         
         this.__PageInspector_SetTraceData(new object[] {
-                ((object)(@__ctrl)),
+                @__ctrl,
                 null,
                 160667,
                 54,
@@ -1187,7 +1187,7 @@ public partial class passwords_templates_add_aspx : global::passwords_templates_
         
         #line 168 "..\..\passwords_templates\add.aspx"
         this.__PageInspector_SetTraceData(new object[] {
-                ((object)(@__ctrl)),
+                @__ctrl,
                 null,
                 160347,
                 380,
@@ -1229,7 +1229,7 @@ public partial class passwords_templates_add_aspx : global::passwords_templates_
         #line 218 "..\..\passwords_templates\add.aspx"
         
         this.__PageInspector_SetTraceData(new object[] {
-                ((object)(@__ctrl)),
+                @__ctrl,
                 null,
                 160727,
                 647,

@@ -11,8 +11,7 @@ namespace ASP {
             @__ctrl.ApplyStyleSheetSkin(this);
             @__ctrl.ID = "GenericField6CheckBox";
             @__ctrl.Text = "";
-            global::ASP.passwords_templates_add_aspx __parser = ((global::ASP.passwords_templates_add_aspx)(this));
-            __parser.__PageInspector_SetTraceData(((object)(@__ctrl)), null, 131780, 66, false);
+            this.__PageInspector_SetTraceData(@__ctrl, null, 131780, 66, false);
             return @__ctrl;
         }
         
@@ -20,8 +19,7 @@ namespace ASP {
         private global::System.Web.UI.LiteralControl __BuildControl__control548() {
             global::System.Web.UI.LiteralControl @__ctrl;
             @__ctrl = new global::System.Web.UI.LiteralControl("&nbsp;</div>\r\n                                                    ");
-            global::ASP.passwords_templates_add_aspx __parser = ((global::ASP.passwords_templates_add_aspx)(this));
-            __parser.__PageInspector_SetTraceData(((object)(@__ctrl)), null, 131846, 66, true);
+            this.__PageInspector_SetTraceData(@__ctrl, null, 131846, 66, true);
             return @__ctrl;
         }
         
@@ -36,8 +34,7 @@ namespace ASP {
             @__ctrl.CssClass = "GenField";
             ((System.Web.UI.IAttributeAccessor)(@__ctrl)).SetAttribute("onclick", "showTextbox(this.id);");
             ((System.Web.UI.IAttributeAccessor)(@__ctrl)).SetAttribute("style", "");
-            global::ASP.passwords_templates_add_aspx __parser = ((global::ASP.passwords_templates_add_aspx)(this));
-            __parser.__PageInspector_SetTraceData(((object)(@__ctrl)), null, 131912, 146, false);
+            this.__PageInspector_SetTraceData(@__ctrl, null, 131912, 146, false);
             return @__ctrl;
         }
         
@@ -45,8 +42,7 @@ namespace ASP {
         private global::System.Web.UI.LiteralControl __BuildControl__control549() {
             global::System.Web.UI.LiteralControl @__ctrl;
             @__ctrl = new global::System.Web.UI.LiteralControl("\r\n                                                    ");
-            global::ASP.passwords_templates_add_aspx __parser = ((global::ASP.passwords_templates_add_aspx)(this));
-            __parser.__PageInspector_SetTraceData(((object)(@__ctrl)), null, 132058, 54, true);
+            this.__PageInspector_SetTraceData(@__ctrl, null, 132058, 54, true);
             return @__ctrl;
         }
         
@@ -61,8 +57,7 @@ namespace ASP {
             ((System.Web.UI.IAttributeAccessor)(@__ctrl)).SetAttribute("style", "display: none;");
             ((System.Web.UI.IAttributeAccessor)(@__ctrl)).SetAttribute("onblur", "hideTextbox(this.id);");
             ((System.Web.UI.IAttributeAccessor)(@__ctrl)).SetAttribute("onkeydown", "if (event.keyCode == 13) { hideTextbox(this.id); return false; }");
-            global::ASP.passwords_templates_add_aspx __parser = ((global::ASP.passwords_templates_add_aspx)(this));
-            __parser.__PageInspector_SetTraceData(((object)(@__ctrl)), null, 132112, 222, false);
+            this.__PageInspector_SetTraceData(@__ctrl, null, 132112, 222, false);
             return @__ctrl;
         }
         
@@ -70,8 +65,7 @@ namespace ASP {
         private global::System.Web.UI.LiteralControl __BuildControl__control550() {
             global::System.Web.UI.LiteralControl @__ctrl;
             @__ctrl = new global::System.Web.UI.LiteralControl("   \r\n                                                </td>\r\n                                                <td class=\"alternateRow\" style=\"text-align: center;\">");
-            global::ASP.passwords_templates_add_aspx __parser = ((global::ASP.passwords_templates_add_aspx)(this));
-            __parser.__PageInspector_SetTraceData(((object)(@__ctrl)), null, 132334, 161, true);
+            this.__PageInspector_SetTraceData(@__ctrl, null, 132334, 161, true);
             return @__ctrl;
         }
         
@@ -83,8 +77,7 @@ namespace ASP {
             @__ctrl.ApplyStyleSheetSkin(this);
             @__ctrl.ID = "GenericField6RequiredCheckBox";
             @__ctrl.Text = "";
-            global::ASP.passwords_templates_add_aspx __parser = ((global::ASP.passwords_templates_add_aspx)(this));
-            __parser.__PageInspector_SetTraceData(((object)(@__ctrl)), null, 132495, 74, false);
+            this.__PageInspector_SetTraceData(@__ctrl, null, 132495, 74, false);
             return @__ctrl;
         }
         
@@ -92,8 +85,7 @@ namespace ASP {
         private global::System.Web.UI.LiteralControl __BuildControl__control551() {
             global::System.Web.UI.LiteralControl @__ctrl;
             @__ctrl = new global::System.Web.UI.LiteralControl("</td>\r\n                                                <td class=\"alternateRow\" style=\"text-align: center;\">");
-            global::ASP.passwords_templates_add_aspx __parser = ((global::ASP.passwords_templates_add_aspx)(this));
-            __parser.__PageInspector_SetTraceData(((object)(@__ctrl)), null, 132569, 108, true);
+            this.__PageInspector_SetTraceData(@__ctrl, null, 132569, 108, true);
             return @__ctrl;
         }
         
@@ -105,8 +97,7 @@ namespace ASP {
             @__ctrl.ApplyStyleSheetSkin(this);
             @__ctrl.ID = "GenericField6EncryptCheckBox";
             @__ctrl.Text = "";
-            global::ASP.passwords_templates_add_aspx __parser = ((global::ASP.passwords_templates_add_aspx)(this));
-            __parser.__PageInspector_SetTraceData(((object)(@__ctrl)), null, 132677, 73, false);
+            this.__PageInspector_SetTraceData(@__ctrl, null, 132677, 73, false);
             return @__ctrl;
         }
         
@@ -114,8 +105,7 @@ namespace ASP {
         private global::System.Web.UI.LiteralControl __BuildControl__control552() {
             global::System.Web.UI.LiteralControl @__ctrl;
             @__ctrl = new global::System.Web.UI.LiteralControl("</td>\r\n                                                <td class=\"alternateRow\" style=\"text-align: center;\">");
-            global::ASP.passwords_templates_add_aspx __parser = ((global::ASP.passwords_templates_add_aspx)(this));
-            __parser.__PageInspector_SetTraceData(((object)(@__ctrl)), null, 132750, 108, true);
+            this.__PageInspector_SetTraceData(@__ctrl, null, 132750, 108, true);
             return @__ctrl;
         }
         
@@ -128,8 +118,7 @@ namespace ASP {
             @__ctrl.ID = "GenericField6HideColumnCheckBox";
             @__ctrl.Text = "";
             @__ctrl.Checked = false;
-            global::ASP.passwords_templates_add_aspx __parser = ((global::ASP.passwords_templates_add_aspx)(this));
-            __parser.__PageInspector_SetTraceData(((object)(@__ctrl)), null, 132858, 92, false);
+            this.__PageInspector_SetTraceData(@__ctrl, null, 132858, 92, false);
             return @__ctrl;
         }
         
@@ -137,8 +126,7 @@ namespace ASP {
         private global::System.Web.UI.LiteralControl __BuildControl__control553() {
             global::System.Web.UI.LiteralControl @__ctrl;
             @__ctrl = new global::System.Web.UI.LiteralControl("</td>\r\n                                                <td class=\"alternateRow\">\r\n                                                    ");
-            global::ASP.passwords_templates_add_aspx __parser = ((global::ASP.passwords_templates_add_aspx)(this));
-            __parser.__PageInspector_SetTraceData(((object)(@__ctrl)), null, 132950, 134, true);
+            this.__PageInspector_SetTraceData(@__ctrl, null, 132950, 134, true);
             return @__ctrl;
         }
         
@@ -150,8 +138,7 @@ namespace ASP {
             @__ctrl.Text = "Text Field";
             @__ctrl.Value = "1";
             @__ctrl.ToolTip = "A basic single line text box custom field to allow simple text input";
-            global::ASP.passwords_templates_add_aspx __parser = ((global::ASP.passwords_templates_add_aspx)(this));
-            __parser.__PageInspector_SetTraceData(((object)(@__ctrl)), null, 133381, 135, false);
+            this.__PageInspector_SetTraceData(@__ctrl, null, 133381, 135, false);
             return @__ctrl;
         }
         
@@ -163,8 +150,7 @@ namespace ASP {
             @__ctrl.Text = "Free Text Field (unlimited text)";
             @__ctrl.Value = "2";
             @__ctrl.ToolTip = "A multiline text area custom field to allow input of longer text strings";
-            global::ASP.passwords_templates_add_aspx __parser = ((global::ASP.passwords_templates_add_aspx)(this));
-            __parser.__PageInspector_SetTraceData(((object)(@__ctrl)), null, 133574, 160, false);
+            this.__PageInspector_SetTraceData(@__ctrl, null, 133574, 160, false);
             return @__ctrl;
         }
         
@@ -176,8 +162,7 @@ namespace ASP {
             @__ctrl.Text = "Password";
             @__ctrl.Value = "3";
             @__ctrl.ToolTip = "A masked password field";
-            global::ASP.passwords_templates_add_aspx __parser = ((global::ASP.passwords_templates_add_aspx)(this));
-            __parser.__PageInspector_SetTraceData(((object)(@__ctrl)), null, 133792, 87, false);
+            this.__PageInspector_SetTraceData(@__ctrl, null, 133792, 87, false);
             return @__ctrl;
         }
         
@@ -189,8 +174,7 @@ namespace ASP {
             @__ctrl.Text = "Select List";
             @__ctrl.Value = "4";
             @__ctrl.ToolTip = "A single select list with a configurable list of options";
-            global::ASP.passwords_templates_add_aspx __parser = ((global::ASP.passwords_templates_add_aspx)(this));
-            __parser.__PageInspector_SetTraceData(((object)(@__ctrl)), null, 133937, 123, false);
+            this.__PageInspector_SetTraceData(@__ctrl, null, 133937, 123, false);
             return @__ctrl;
         }
         
@@ -202,8 +186,7 @@ namespace ASP {
             @__ctrl.Text = "Radio Buttons";
             @__ctrl.Value = "5";
             @__ctrl.ToolTip = "A list of radio buttons";
-            global::ASP.passwords_templates_add_aspx __parser = ((global::ASP.passwords_templates_add_aspx)(this));
-            __parser.__PageInspector_SetTraceData(((object)(@__ctrl)), null, 134097, 92, false);
+            this.__PageInspector_SetTraceData(@__ctrl, null, 134097, 92, false);
             return @__ctrl;
         }
         
@@ -215,8 +198,7 @@ namespace ASP {
             @__ctrl.Text = "Date Picker";
             @__ctrl.Value = "6";
             @__ctrl.ToolTip = "A date field with a popup date calendar for choosing the date";
-            global::ASP.passwords_templates_add_aspx __parser = ((global::ASP.passwords_templates_add_aspx)(this));
-            __parser.__PageInspector_SetTraceData(((object)(@__ctrl)), null, 134247, 128, false);
+            this.__PageInspector_SetTraceData(@__ctrl, null, 134247, 128, false);
             return @__ctrl;
         }
         
@@ -228,8 +210,7 @@ namespace ASP {
             @__ctrl.Text = "URL Field";
             @__ctrl.Value = "7";
             @__ctrl.ToolTip = "A URL field which can be clicked on to open a web site";
-            global::ASP.passwords_templates_add_aspx __parser = ((global::ASP.passwords_templates_add_aspx)(this));
-            __parser.__PageInspector_SetTraceData(((object)(@__ctrl)), null, 134433, 119, false);
+            this.__PageInspector_SetTraceData(@__ctrl, null, 134433, 119, false);
             return @__ctrl;
         }
         
@@ -271,8 +252,7 @@ namespace ASP {
             @__ctrl.MaxHeight = new global::System.Web.UI.WebControls.Unit(220D, global::System.Web.UI.WebControls.UnitType.Pixel);
             @__ctrl.OnClientSelectedIndexChanged = "showField6Settings";
             this.__BuildControl__control554(@__ctrl.Items);
-            global::ASP.passwords_templates_add_aspx __parser = ((global::ASP.passwords_templates_add_aspx)(this));
-            __parser.__PageInspector_SetTraceData(((object)(@__ctrl)), null, 133084, 1606, false);
+            this.__PageInspector_SetTraceData(@__ctrl, null, 133084, 1606, false);
             return @__ctrl;
         }
         
@@ -280,8 +260,7 @@ namespace ASP {
         private global::System.Web.UI.LiteralControl __BuildControl__control562() {
             global::System.Web.UI.LiteralControl @__ctrl;
             @__ctrl = new global::System.Web.UI.LiteralControl("\r\n                                                    ");
-            global::ASP.passwords_templates_add_aspx __parser = ((global::ASP.passwords_templates_add_aspx)(this));
-            __parser.__PageInspector_SetTraceData(((object)(@__ctrl)), null, 134690, 54, true);
+            this.__PageInspector_SetTraceData(@__ctrl, null, 134690, 54, true);
             return @__ctrl;
         }
         
@@ -289,8 +268,7 @@ namespace ASP {
         private global::System.Web.UI.LiteralControl __BuildControl__control563() {
             global::System.Web.UI.LiteralControl @__ctrl;
             @__ctrl = new global::System.Web.UI.LiteralControl("\r\n                                                        Select Password Generator options.\r\n                                                    ");
-            global::ASP.passwords_templates_add_aspx __parser = ((global::ASP.passwords_templates_add_aspx)(this));
-            __parser.__PageInspector_SetTraceData(((object)(@__ctrl)), null, 134815, 146, true);
+            this.__PageInspector_SetTraceData(@__ctrl, null, 134815, 146, true);
             return @__ctrl;
         }
         
@@ -301,8 +279,7 @@ namespace ASP {
             @__ctrl.ApplyStyleSheetSkin(this);
             @__ctrl.Text = "Use Policy assigned to Password List";
             @__ctrl.Value = "";
-            global::ASP.passwords_templates_add_aspx __parser = ((global::ASP.passwords_templates_add_aspx)(this));
-            __parser.__PageInspector_SetTraceData(((object)(@__ctrl)), null, 135270, 80, false);
+            this.__PageInspector_SetTraceData(@__ctrl, null, 135270, 80, false);
             return @__ctrl;
         }
         
@@ -315,8 +292,7 @@ namespace ASP {
             @__ctrl.IsSeparator = true;
             @__ctrl.CssClass = "BaseColor";
             ((System.Web.UI.IAttributeAccessor)(@__ctrl)).SetAttribute("style", "height: 10px !important;");
-            global::ASP.passwords_templates_add_aspx __parser = ((global::ASP.passwords_templates_add_aspx)(this));
-            __parser.__PageInspector_SetTraceData(((object)(@__ctrl)), null, 135412, 108, false);
+            this.__PageInspector_SetTraceData(@__ctrl, null, 135412, 108, false);
             return @__ctrl;
         }
         
@@ -343,8 +319,7 @@ namespace ASP {
             @__ctrl.MaxHeight = new global::System.Web.UI.WebControls.Unit(220D, global::System.Web.UI.WebControls.UnitType.Pixel);
             ((System.Web.UI.IAttributeAccessor)(@__ctrl)).SetAttribute("style", "padding-top: 5px; display: none;");
             this.__BuildControl__control564(@__ctrl.Items);
-            global::ASP.passwords_templates_add_aspx __parser = ((global::ASP.passwords_templates_add_aspx)(this));
-            __parser.__PageInspector_SetTraceData(((object)(@__ctrl)), null, 134961, 701, false);
+            this.__PageInspector_SetTraceData(@__ctrl, null, 134961, 701, false);
             return @__ctrl;
         }
         
@@ -352,8 +327,7 @@ namespace ASP {
         private global::System.Web.UI.LiteralControl __BuildControl__control567() {
             global::System.Web.UI.LiteralControl @__ctrl;
             @__ctrl = new global::System.Web.UI.LiteralControl("\r\n                                                    <br />\r\n                                                    ");
-            global::ASP.passwords_templates_add_aspx __parser = ((global::ASP.passwords_templates_add_aspx)(this));
-            __parser.__PageInspector_SetTraceData(((object)(@__ctrl)), null, 135662, 114, true);
+            this.__PageInspector_SetTraceData(@__ctrl, null, 135662, 114, true);
             return @__ctrl;
         }
         
@@ -364,8 +338,7 @@ namespace ASP {
             @__ctrl.ApplyStyleSheetSkin(this);
             @__ctrl.Text = "Use Generator assigned to Password List";
             @__ctrl.Value = "";
-            global::ASP.passwords_templates_add_aspx __parser = ((global::ASP.passwords_templates_add_aspx)(this));
-            __parser.__PageInspector_SetTraceData(((object)(@__ctrl)), null, 136039, 83, false);
+            this.__PageInspector_SetTraceData(@__ctrl, null, 136039, 83, false);
             return @__ctrl;
         }
         
@@ -378,8 +351,7 @@ namespace ASP {
             @__ctrl.IsSeparator = true;
             @__ctrl.CssClass = "BaseColor";
             ((System.Web.UI.IAttributeAccessor)(@__ctrl)).SetAttribute("style", "height: 10px !important;");
-            global::ASP.passwords_templates_add_aspx __parser = ((global::ASP.passwords_templates_add_aspx)(this));
-            __parser.__PageInspector_SetTraceData(((object)(@__ctrl)), null, 136184, 108, false);
+            this.__PageInspector_SetTraceData(@__ctrl, null, 136184, 108, false);
             return @__ctrl;
         }
         
@@ -405,8 +377,7 @@ namespace ASP {
             @__ctrl.CausesValidation = false;
             @__ctrl.MaxHeight = new global::System.Web.UI.WebControls.Unit(220D, global::System.Web.UI.WebControls.UnitType.Pixel);
             this.__BuildControl__control568(@__ctrl.Items);
-            global::ASP.passwords_templates_add_aspx __parser = ((global::ASP.passwords_templates_add_aspx)(this));
-            __parser.__PageInspector_SetTraceData(((object)(@__ctrl)), null, 135776, 658, false);
+            this.__PageInspector_SetTraceData(@__ctrl, null, 135776, 658, false);
             return @__ctrl;
         }
         
@@ -414,8 +385,7 @@ namespace ASP {
         private global::System.Web.UI.LiteralControl __BuildControl__control571() {
             global::System.Web.UI.LiteralControl @__ctrl;
             @__ctrl = new global::System.Web.UI.LiteralControl("\r\n                                                    ");
-            global::ASP.passwords_templates_add_aspx __parser = ((global::ASP.passwords_templates_add_aspx)(this));
-            __parser.__PageInspector_SetTraceData(((object)(@__ctrl)), null, 136434, 54, true);
+            this.__PageInspector_SetTraceData(@__ctrl, null, 136434, 54, true);
             return @__ctrl;
         }
         
@@ -442,8 +412,7 @@ namespace ASP {
             __parser.AddParsedSubObject(__ctrl3);
             __parser.AddParsedSubObject(__ctrl4);
             __parser.AddParsedSubObject(__ctrl5);
-            global::ASP.passwords_templates_add_aspx __parser1 = ((global::ASP.passwords_templates_add_aspx)(this));
-            __parser1.__PageInspector_SetTraceData(((object)(@__ctrl)), null, 134744, 1750, false);
+            this.__PageInspector_SetTraceData(@__ctrl, null, 134744, 1750, false);
             return @__ctrl;
         }
         
@@ -451,8 +420,7 @@ namespace ASP {
         private global::System.Web.UI.LiteralControl __BuildControl__control572() {
             global::System.Web.UI.LiteralControl @__ctrl;
             @__ctrl = new global::System.Web.UI.LiteralControl("\r\n                                                    ");
-            global::ASP.passwords_templates_add_aspx __parser = ((global::ASP.passwords_templates_add_aspx)(this));
-            __parser.__PageInspector_SetTraceData(((object)(@__ctrl)), null, 136494, 54, true);
+            this.__PageInspector_SetTraceData(@__ctrl, null, 136494, 54, true);
             return @__ctrl;
         }
         
@@ -460,8 +428,7 @@ namespace ASP {
         private global::System.Web.UI.LiteralControl __BuildControl__control573() {
             global::System.Web.UI.LiteralControl @__ctrl;
             @__ctrl = new global::System.Web.UI.LiteralControl("\r\n                                                        Enter your List values below, separated by commas.<br />\r\n                                                        ");
-            global::ASP.passwords_templates_add_aspx __parser = ((global::ASP.passwords_templates_add_aspx)(this));
-            __parser.__PageInspector_SetTraceData(((object)(@__ctrl)), null, 136617, 172, true);
+            this.__PageInspector_SetTraceData(@__ctrl, null, 136617, 172, true);
             return @__ctrl;
         }
         
@@ -473,8 +440,7 @@ namespace ASP {
             @__ctrl.ApplyStyleSheetSkin(this);
             @__ctrl.ID = "SelectField6Values";
             @__ctrl.Width = new global::System.Web.UI.WebControls.Unit(316D, global::System.Web.UI.WebControls.UnitType.Pixel);
-            global::ASP.passwords_templates_add_aspx __parser = ((global::ASP.passwords_templates_add_aspx)(this));
-            __parser.__PageInspector_SetTraceData(((object)(@__ctrl)), null, 136789, 78, false);
+            this.__PageInspector_SetTraceData(@__ctrl, null, 136789, 78, false);
             return @__ctrl;
         }
         
@@ -482,8 +448,7 @@ namespace ASP {
         private global::System.Web.UI.LiteralControl __BuildControl__control574() {
             global::System.Web.UI.LiteralControl @__ctrl;
             @__ctrl = new global::System.Web.UI.LiteralControl("\r\n                                                    ");
-            global::ASP.passwords_templates_add_aspx __parser = ((global::ASP.passwords_templates_add_aspx)(this));
-            __parser.__PageInspector_SetTraceData(((object)(@__ctrl)), null, 136867, 54, true);
+            this.__PageInspector_SetTraceData(@__ctrl, null, 136867, 54, true);
             return @__ctrl;
         }
         
@@ -504,8 +469,7 @@ namespace ASP {
             __parser.AddParsedSubObject(__ctrl1);
             __parser.AddParsedSubObject(__ctrl2);
             __parser.AddParsedSubObject(__ctrl3);
-            global::ASP.passwords_templates_add_aspx __parser1 = ((global::ASP.passwords_templates_add_aspx)(this));
-            __parser1.__PageInspector_SetTraceData(((object)(@__ctrl)), null, 136548, 379, false);
+            this.__PageInspector_SetTraceData(@__ctrl, null, 136548, 379, false);
             return @__ctrl;
         }
     }

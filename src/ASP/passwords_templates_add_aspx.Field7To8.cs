@@ -593,7 +593,7 @@ namespace ASP {
 
             global::Telerik.Web.UI.RadComboBoxItem @__ctrl1 = @__ctrl = new global::Telerik.Web.UI.RadComboBoxItem();
 
-            ((global::Telerik.Web.UI.RadComboBoxItem)(@__ctrl)).ApplyStyleSheetSkin(this);
+            @__ctrl.ApplyStyleSheetSkin(this);
             @__ctrl1.Text = "Text Field";
 
             @__ctrl1.Value = "1";
@@ -618,7 +618,7 @@ namespace ASP {
 
             global::Telerik.Web.UI.RadComboBoxItem @__ctrl1 = @__ctrl = new global::Telerik.Web.UI.RadComboBoxItem();
 
-            ((global::Telerik.Web.UI.RadComboBoxItem)(@__ctrl)).ApplyStyleSheetSkin(this);
+            @__ctrl.ApplyStyleSheetSkin(this);
             @__ctrl1.Text = "Free Text Field (unlimited text)";
 
             @__ctrl1.Value = "2";
@@ -643,7 +643,7 @@ namespace ASP {
 
             global::Telerik.Web.UI.RadComboBoxItem @__ctrl1 = @__ctrl = new global::Telerik.Web.UI.RadComboBoxItem();
 
-            ((global::Telerik.Web.UI.RadComboBoxItem)(@__ctrl)).ApplyStyleSheetSkin(this);
+            @__ctrl.ApplyStyleSheetSkin(this);
             @__ctrl1.Text = "Password";
 
             @__ctrl1.Value = "3";
@@ -668,7 +668,7 @@ namespace ASP {
 
             global::Telerik.Web.UI.RadComboBoxItem @__ctrl1 = @__ctrl = new global::Telerik.Web.UI.RadComboBoxItem();
 
-            ((global::Telerik.Web.UI.RadComboBoxItem)(@__ctrl)).ApplyStyleSheetSkin(this);
+            @__ctrl.ApplyStyleSheetSkin(this);
             @__ctrl1.Text = "Select List";
 
             @__ctrl1.Value = "4";
@@ -693,7 +693,7 @@ namespace ASP {
 
             global::Telerik.Web.UI.RadComboBoxItem @__ctrl1 = @__ctrl = new global::Telerik.Web.UI.RadComboBoxItem();
 
-            ((global::Telerik.Web.UI.RadComboBoxItem)(@__ctrl)).ApplyStyleSheetSkin(this);
+            @__ctrl.ApplyStyleSheetSkin(this);
             @__ctrl1.Text = "Radio Buttons";
 
             @__ctrl1.Value = "5";
@@ -718,7 +718,7 @@ namespace ASP {
 
             global::Telerik.Web.UI.RadComboBoxItem @__ctrl1 = @__ctrl = new global::Telerik.Web.UI.RadComboBoxItem();
 
-            ((global::Telerik.Web.UI.RadComboBoxItem)(@__ctrl)).ApplyStyleSheetSkin(this);
+            @__ctrl.ApplyStyleSheetSkin(this);
             @__ctrl1.Text = "Date Picker";
 
             @__ctrl1.Value = "6";
@@ -743,7 +743,7 @@ namespace ASP {
 
             global::Telerik.Web.UI.RadComboBoxItem @__ctrl1 = @__ctrl = new global::Telerik.Web.UI.RadComboBoxItem();
 
-            ((global::Telerik.Web.UI.RadComboBoxItem)(@__ctrl)).ApplyStyleSheetSkin(this);
+            @__ctrl.ApplyStyleSheetSkin(this);
             @__ctrl1.Text = "URL Field";
 
             @__ctrl1.Value = "7";
@@ -808,16 +808,16 @@ namespace ASP {
             global::Telerik.Web.UI.RadComboBox GenField8FieldType = @__ctrl = new global::Telerik.Web.UI.RadComboBox();
 
             this.GenField8FieldType = GenField8FieldType;
-            ((global::Telerik.Web.UI.RadComboBox)(@__ctrl)).ApplyStyleSheetSkin(this);
-            ((global::Telerik.Web.UI.RadComboBox)(@__ctrl)).ID = "GenField8FieldType";
+            @__ctrl.ApplyStyleSheetSkin(this);
+            @__ctrl.ID = "GenField8FieldType";
 
-            ((global::Telerik.Web.UI.RadComboBox)(@__ctrl)).Skin = "Metro";
+            @__ctrl.Skin = "Metro";
 
-            ((global::Telerik.Web.UI.RadComboBox)(@__ctrl)).CausesValidation = false;
+            @__ctrl.CausesValidation = false;
 
-            ((global::Telerik.Web.UI.RadComboBox)(@__ctrl)).Width = new global::System.Web.UI.WebControls.Unit(320, global::System.Web.UI.WebControls.UnitType.Pixel);
+            @__ctrl.Width = new global::System.Web.UI.WebControls.Unit(320, global::System.Web.UI.WebControls.UnitType.Pixel);
 
-            ((global::Telerik.Web.UI.RadComboBox)(@__ctrl)).MaxHeight = new global::System.Web.UI.WebControls.Unit(220, global::System.Web.UI.WebControls.UnitType.Pixel);
+            @__ctrl.MaxHeight = new global::System.Web.UI.WebControls.Unit(220, global::System.Web.UI.WebControls.UnitType.Pixel);
 
             GenField8FieldType.OnClientSelectedIndexChanged = @"showField8Settings";
 
@@ -880,7 +880,7 @@ namespace ASP {
 
             global::Telerik.Web.UI.RadComboBoxItem @__ctrl1 = @__ctrl = new global::Telerik.Web.UI.RadComboBoxItem();
 
-            ((global::Telerik.Web.UI.RadComboBoxItem)(@__ctrl)).ApplyStyleSheetSkin(this);
+            @__ctrl.ApplyStyleSheetSkin(this);
             @__ctrl1.Text = "Use Policy assigned to Password List";
 
             @__ctrl1.Value = "";
@@ -903,14 +903,14 @@ namespace ASP {
 
             global::Telerik.Web.UI.RadComboBoxItem @__ctrl1 = @__ctrl = new global::Telerik.Web.UI.RadComboBoxItem();
 
-            ((global::Telerik.Web.UI.RadComboBoxItem)(@__ctrl)).ApplyStyleSheetSkin(this);
+            @__ctrl.ApplyStyleSheetSkin(this);
             @__ctrl1.Text = "";
 
             @__ctrl1.IsSeparator = true;
 
-            ((global::Telerik.Web.UI.RadComboBoxItem)(@__ctrl)).CssClass = "BaseColor";
+            @__ctrl.CssClass = "BaseColor";
 
-            ((global::Telerik.Web.UI.RadComboBoxItem)(@__ctrl)).Attributes.Add("style", "height: 10px !important;");
+            @__ctrl.Attributes.Add("style", "height: 10px !important;");
 
         
             __PageInspector_SetTraceData(new object[] {
@@ -945,18 +945,18 @@ namespace ASP {
             global::Telerik.Web.UI.RadComboBox GenField8PasswordStrengthPolicy = @__ctrl = new global::Telerik.Web.UI.RadComboBox();
 
             this.GenField8PasswordStrengthPolicy = GenField8PasswordStrengthPolicy;
-            ((global::Telerik.Web.UI.RadComboBox)(@__ctrl)).ApplyStyleSheetSkin(this);
-            ((global::Telerik.Web.UI.RadComboBox)(@__ctrl)).ID = "GenField8PasswordStrengthPolicy";
+            @__ctrl.ApplyStyleSheetSkin(this);
+            @__ctrl.ID = "GenField8PasswordStrengthPolicy";
 
-            ((global::Telerik.Web.UI.RadComboBox)(@__ctrl)).Skin = "Metro";
+            @__ctrl.Skin = "Metro";
 
-            ((global::Telerik.Web.UI.RadComboBox)(@__ctrl)).Width = new global::System.Web.UI.WebControls.Unit(320, global::System.Web.UI.WebControls.UnitType.Pixel);
+            @__ctrl.Width = new global::System.Web.UI.WebControls.Unit(320, global::System.Web.UI.WebControls.UnitType.Pixel);
 
-            ((global::Telerik.Web.UI.RadComboBox)(@__ctrl)).CausesValidation = false;
+            @__ctrl.CausesValidation = false;
 
-            ((global::Telerik.Web.UI.RadComboBox)(@__ctrl)).MaxHeight = new global::System.Web.UI.WebControls.Unit(220, global::System.Web.UI.WebControls.UnitType.Pixel);
+            @__ctrl.MaxHeight = new global::System.Web.UI.WebControls.Unit(220, global::System.Web.UI.WebControls.UnitType.Pixel);
 
-            ((global::Telerik.Web.UI.RadComboBox)(@__ctrl)).Attributes.Add("style", "padding-top: 5px; display: none;");
+            @__ctrl.Attributes.Add("style", "padding-top: 5px; display: none;");
 
             this.__BuildControl__control626(GenField8PasswordStrengthPolicy.Items);
 

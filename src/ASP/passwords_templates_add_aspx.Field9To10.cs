@@ -5,18 +5,16 @@ namespace ASP {
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private System.Web.UI.LiteralControl __BuildControl__control655() {
             System.Web.UI.LiteralControl __ctrl;
-            System.Web.UI.LiteralControl __parser1;
-            __ctrl = __parser1 = new System.Web.UI.LiteralControl("\r\n                                                    ");
-            this.__PageInspector_SetTraceData(new object[] {__parser1, null, 152150, 54, true});
+            __ctrl = new System.Web.UI.LiteralControl("\r\n                                                    ");
+            this.__PageInspector_SetTraceData(new object[] {__ctrl, null, 152150, 54, true});
             return __ctrl;
         }
         
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private System.Web.UI.LiteralControl __BuildControl__control656() {
             System.Web.UI.LiteralControl __ctrl;
-            System.Web.UI.LiteralControl __parser1;
-            __ctrl = __parser1 = new System.Web.UI.LiteralControl("\r\n                                                        Select Password Generator options.\r\n                                                    ");
-            this.__PageInspector_SetTraceData(new object[] {__parser1, null, 152275, 146, true});
+            __ctrl = new System.Web.UI.LiteralControl("\r\n                                                        Select Password Generator options.\r\n                                                    ");
+            this.__PageInspector_SetTraceData(new object[] {__ctrl, null, 152275, 146, true});
             return __ctrl;
         }
         
@@ -24,7 +22,7 @@ namespace ASP {
         private Telerik.Web.UI.RadComboBoxItem __BuildControl__control658() {
             Telerik.Web.UI.RadComboBoxItem __ctrl;
             __ctrl = new Telerik.Web.UI.RadComboBoxItem();
-            ((System.Web.UI.Control)(__ctrl)).ApplyStyleSheetSkin(this.Page);
+            __ctrl.ApplyStyleSheetSkin(this.Page);
             __ctrl.Text = "Use Policy assigned to Password List";
             __ctrl.Value = "";
             this.__PageInspector_SetTraceData(new object[] {__ctrl, null, 152730, 80, false});
@@ -35,7 +33,7 @@ namespace ASP {
         private Telerik.Web.UI.RadComboBoxItem __BuildControl__control659() {
             Telerik.Web.UI.RadComboBoxItem __ctrl;
             __ctrl = new Telerik.Web.UI.RadComboBoxItem();
-            ((System.Web.UI.Control)(__ctrl)).ApplyStyleSheetSkin(this.Page);
+            __ctrl.ApplyStyleSheetSkin(this.Page);
             __ctrl.Text = "";
             __ctrl.IsSeparator = true;
             __ctrl.CssClass = "BaseColor";
@@ -58,7 +56,7 @@ namespace ASP {
         private Telerik.Web.UI.RadComboBox __BuildControlGenField9PasswordStrengthPolicy() {
             Telerik.Web.UI.RadComboBox __ctrl;
             __ctrl = this.GenField9PasswordStrengthPolicy = new Telerik.Web.UI.RadComboBox();
-            ((System.Web.UI.Control)(__ctrl)).ApplyStyleSheetSkin(this.Page);
+            __ctrl.ApplyStyleSheetSkin(this.Page);
             __ctrl.ID = "GenField9PasswordStrengthPolicy";
             __ctrl.Skin = "Metro";
             __ctrl.Width = new System.Web.UI.WebControls.Unit(320, System.Web.UI.WebControls.UnitType.Pixel);
@@ -73,9 +71,8 @@ namespace ASP {
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private System.Web.UI.LiteralControl __BuildControl__control660() {
             System.Web.UI.LiteralControl __ctrl;
-            System.Web.UI.LiteralControl __parser1;
-            __ctrl = __parser1 = new System.Web.UI.LiteralControl("\r\n                                                    <br />\r\n                                                    ");
-            this.__PageInspector_SetTraceData(new object[] {__parser1, null, 153122, 114, true});
+            __ctrl = new System.Web.UI.LiteralControl("\r\n                                                    <br />\r\n                                                    ");
+            this.__PageInspector_SetTraceData(new object[] {__ctrl, null, 153122, 114, true});
             return __ctrl;
         }
         
@@ -83,7 +80,7 @@ namespace ASP {
         private Telerik.Web.UI.RadComboBoxItem __BuildControl__control662() {
             Telerik.Web.UI.RadComboBoxItem __ctrl;
             __ctrl = new Telerik.Web.UI.RadComboBoxItem();
-            ((System.Web.UI.Control)(__ctrl)).ApplyStyleSheetSkin(this.Page);
+            __ctrl.ApplyStyleSheetSkin(this.Page);
             __ctrl.Text = "Use Generator assigned to Password List";
             __ctrl.Value = "";
             this.__PageInspector_SetTraceData(new object[] {__ctrl, null, 153499, 83, false});
@@ -94,7 +91,7 @@ namespace ASP {
         private Telerik.Web.UI.RadComboBoxItem __BuildControl__control663() {
             Telerik.Web.UI.RadComboBoxItem __ctrl;
             __ctrl = new Telerik.Web.UI.RadComboBoxItem();
-            ((System.Web.UI.Control)(__ctrl)).ApplyStyleSheetSkin(this.Page);
+            __ctrl.ApplyStyleSheetSkin(this.Page);
             __ctrl.Text = "";
             __ctrl.IsSeparator = true;
             __ctrl.CssClass = "BaseColor";
@@ -117,7 +114,7 @@ namespace ASP {
         private Telerik.Web.UI.RadComboBox __BuildControlGenField9PasswordGenerator() {
             Telerik.Web.UI.RadComboBox __ctrl;
             __ctrl = this.GenField9PasswordGenerator = new Telerik.Web.UI.RadComboBox();
-            ((System.Web.UI.Control)(__ctrl)).ApplyStyleSheetSkin(this.Page);
+            __ctrl.ApplyStyleSheetSkin(this.Page);
             __ctrl.ID = "GenField9PasswordGenerator";
             __ctrl.Skin = "Metro";
             __ctrl.Width = new System.Web.UI.WebControls.Unit(320, System.Web.UI.WebControls.UnitType.Pixel);
@@ -131,9 +128,8 @@ namespace ASP {
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private System.Web.UI.LiteralControl __BuildControl__control664() {
             System.Web.UI.LiteralControl __ctrl;
-            System.Web.UI.LiteralControl __parser1;
-            __ctrl = __parser1 = new System.Web.UI.LiteralControl("\r\n                                                    ");
-            this.__PageInspector_SetTraceData(new object[] {__parser1, null, 153894, 54, true});
+            __ctrl = new System.Web.UI.LiteralControl("\r\n                                                    ");
+            this.__PageInspector_SetTraceData(new object[] {__ctrl, null, 153894, 54, true});
             return __ctrl;
         }
         
@@ -166,18 +162,16 @@ namespace ASP {
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private System.Web.UI.LiteralControl __BuildControl__control665() {
             System.Web.UI.LiteralControl __ctrl;
-            System.Web.UI.LiteralControl __parser1;
-            __ctrl = __parser1 = new System.Web.UI.LiteralControl("\r\n                                                    ");
-            this.__PageInspector_SetTraceData(new object[] {__parser1, null, 153954, 54, true});
+            __ctrl = new System.Web.UI.LiteralControl("\r\n                                                    ");
+            this.__PageInspector_SetTraceData(new object[] {__ctrl, null, 153954, 54, true});
             return __ctrl;
         }
         
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private System.Web.UI.LiteralControl __BuildControl__control666() {
             System.Web.UI.LiteralControl __ctrl;
-            System.Web.UI.LiteralControl __parser1;
-            __ctrl = __parser1 = new System.Web.UI.LiteralControl("\r\n                                                        Enter your List values below, separated by commas.<br />\r\n                                                        ");
-            this.__PageInspector_SetTraceData(new object[] {__parser1, null, 154077, 172, true});
+            __ctrl = new System.Web.UI.LiteralControl("\r\n                                                        Enter your List values below, separated by commas.<br />\r\n                                                        ");
+            this.__PageInspector_SetTraceData(new object[] {__ctrl, null, 154077, 172, true});
             return __ctrl;
         }
         
@@ -195,9 +189,8 @@ namespace ASP {
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private System.Web.UI.LiteralControl __BuildControl__control667() {
             System.Web.UI.LiteralControl __ctrl;
-            System.Web.UI.LiteralControl __parser1;
-            __ctrl = __parser1 = new System.Web.UI.LiteralControl("\r\n                                                    ");
-            this.__PageInspector_SetTraceData(new object[] {__parser1, null, 154327, 54, true});
+            __ctrl = new System.Web.UI.LiteralControl("\r\n                                                    ");
+            this.__PageInspector_SetTraceData(new object[] {__ctrl, null, 154327, 54, true});
             return __ctrl;
         }
         
@@ -224,18 +217,16 @@ namespace ASP {
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private System.Web.UI.LiteralControl __BuildControl__control668() {
             System.Web.UI.LiteralControl __ctrl;
-            System.Web.UI.LiteralControl __parser1;
-            __ctrl = __parser1 = new System.Web.UI.LiteralControl("\r\n                                                    ");
-            this.__PageInspector_SetTraceData(new object[] {__parser1, null, 154387, 54, true});
+            __ctrl = new System.Web.UI.LiteralControl("\r\n                                                    ");
+            this.__PageInspector_SetTraceData(new object[] {__ctrl, null, 154387, 54, true});
             return __ctrl;
         }
         
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private System.Web.UI.LiteralControl __BuildControl__control669() {
             System.Web.UI.LiteralControl __ctrl;
-            System.Web.UI.LiteralControl __parser1;
-            __ctrl = __parser1 = new System.Web.UI.LiteralControl("\r\n                                                        Enter your Radio values below, separated by commas.<br />\r\n                                                        ");
-            this.__PageInspector_SetTraceData(new object[] {__parser1, null, 154509, 173, true});
+            __ctrl = new System.Web.UI.LiteralControl("\r\n                                                        Enter your Radio values below, separated by commas.<br />\r\n                                                        ");
+            this.__PageInspector_SetTraceData(new object[] {__ctrl, null, 154509, 173, true});
             return __ctrl;
         }
         
@@ -253,9 +244,8 @@ namespace ASP {
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private System.Web.UI.LiteralControl __BuildControl__control670() {
             System.Web.UI.LiteralControl __ctrl;
-            System.Web.UI.LiteralControl __parser1;
-            __ctrl = __parser1 = new System.Web.UI.LiteralControl("\r\n                                                    ");
-            this.__PageInspector_SetTraceData(new object[] {__parser1, null, 154759, 54, true});
+            __ctrl = new System.Web.UI.LiteralControl("\r\n                                                    ");
+            this.__PageInspector_SetTraceData(new object[] {__ctrl, null, 154759, 54, true});
             return __ctrl;
         }
         
@@ -282,9 +272,8 @@ namespace ASP {
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private System.Web.UI.LiteralControl __BuildControl__control671() {
             System.Web.UI.LiteralControl __ctrl;
-            System.Web.UI.LiteralControl __parser1;
-            __ctrl = __parser1 = new System.Web.UI.LiteralControl("\r\n                                                </td>\r\n                                            </tr>\r\n                                             <tr>\r\n                                                <td class=\"alternateRow\">\r\n                                                    <div style=\"float: left;\">");
-            this.__PageInspector_SetTraceData(new object[] {__parser1, null, 154819, 312, true});
+            __ctrl = new System.Web.UI.LiteralControl("\r\n                                                </td>\r\n                                            </tr>\r\n                                             <tr>\r\n                                                <td class=\"alternateRow\">\r\n                                                    <div style=\"float: left;\">");
+            this.__PageInspector_SetTraceData(new object[] {__ctrl, null, 154819, 312, true});
             return __ctrl;
         }
         
@@ -302,9 +291,8 @@ namespace ASP {
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private System.Web.UI.LiteralControl __BuildControl__control672() {
             System.Web.UI.LiteralControl __ctrl;
-            System.Web.UI.LiteralControl __parser1;
-            __ctrl = __parser1 = new System.Web.UI.LiteralControl("&nbsp;</div>\r\n                                                    ");
-            this.__PageInspector_SetTraceData(new object[] {__parser1, null, 155198, 66, true});
+            __ctrl = new System.Web.UI.LiteralControl("&nbsp;</div>\r\n                                                    ");
+            this.__PageInspector_SetTraceData(new object[] {__ctrl, null, 155198, 66, true});
             return __ctrl;
         }
         
@@ -325,9 +313,8 @@ namespace ASP {
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private System.Web.UI.LiteralControl __BuildControl__control673() {
             System.Web.UI.LiteralControl __ctrl;
-            System.Web.UI.LiteralControl __parser1;
-            __ctrl = __parser1 = new System.Web.UI.LiteralControl("\r\n                                                    ");
-            this.__PageInspector_SetTraceData(new object[] {__parser1, null, 155412, 54, true});
+            __ctrl = new System.Web.UI.LiteralControl("\r\n                                                    ");
+            this.__PageInspector_SetTraceData(new object[] {__ctrl, null, 155412, 54, true});
             return __ctrl;
         }
         
@@ -348,9 +335,8 @@ namespace ASP {
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private System.Web.UI.LiteralControl __BuildControl__control674() {
             System.Web.UI.LiteralControl __ctrl;
-            System.Web.UI.LiteralControl __parser1;
-            __ctrl = __parser1 = new System.Web.UI.LiteralControl("   \r\n                                                </td>\r\n                                                <td class=\"alternateRow\" style=\"text-align: center;\">");
-            this.__PageInspector_SetTraceData(new object[] {__parser1, null, 155690, 161, true});
+            __ctrl = new System.Web.UI.LiteralControl("   \r\n                                                </td>\r\n                                                <td class=\"alternateRow\" style=\"text-align: center;\">");
+            this.__PageInspector_SetTraceData(new object[] {__ctrl, null, 155690, 161, true});
             return __ctrl;
         }
         
@@ -368,9 +354,8 @@ namespace ASP {
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private System.Web.UI.LiteralControl __BuildControl__control675() {
             System.Web.UI.LiteralControl __ctrl;
-            System.Web.UI.LiteralControl __parser1;
-            __ctrl = __parser1 = new System.Web.UI.LiteralControl("</td>\r\n                                                <td class=\"alternateRow\" style=\"text-align: center;\">");
-            this.__PageInspector_SetTraceData(new object[] {__parser1, null, 155926, 108, true});
+            __ctrl = new System.Web.UI.LiteralControl("</td>\r\n                                                <td class=\"alternateRow\" style=\"text-align: center;\">");
+            this.__PageInspector_SetTraceData(new object[] {__ctrl, null, 155926, 108, true});
             return __ctrl;
         }
         
@@ -388,9 +373,8 @@ namespace ASP {
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private System.Web.UI.LiteralControl __BuildControl__control676() {
             System.Web.UI.LiteralControl __ctrl;
-            System.Web.UI.LiteralControl __parser1;
-            __ctrl = __parser1 = new System.Web.UI.LiteralControl("</td>\r\n                                                <td class=\"alternateRow\" style=\"text-align: center;\">");
-            this.__PageInspector_SetTraceData(new object[] {__parser1, null, 156108, 108, true});
+            __ctrl = new System.Web.UI.LiteralControl("</td>\r\n                                                <td class=\"alternateRow\" style=\"text-align: center;\">");
+            this.__PageInspector_SetTraceData(new object[] {__ctrl, null, 156108, 108, true});
             return __ctrl;
         }
         
@@ -409,9 +393,8 @@ namespace ASP {
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private System.Web.UI.LiteralControl __BuildControl__control677() {
             System.Web.UI.LiteralControl __ctrl;
-            System.Web.UI.LiteralControl __parser1;
-            __ctrl = __parser1 = new System.Web.UI.LiteralControl("</td>\r\n                                                <td class=\"alternateRow\">\r\n                                                    ");
-            this.__PageInspector_SetTraceData(new object[] {__parser1, null, 156309, 134, true});
+            __ctrl = new System.Web.UI.LiteralControl("</td>\r\n                                                <td class=\"alternateRow\">\r\n                                                    ");
+            this.__PageInspector_SetTraceData(new object[] {__ctrl, null, 156309, 134, true});
             return __ctrl;
         }
         
@@ -419,7 +402,7 @@ namespace ASP {
         private Telerik.Web.UI.RadComboBoxItem __BuildControl__control679() {
             Telerik.Web.UI.RadComboBoxItem __ctrl;
             __ctrl = new Telerik.Web.UI.RadComboBoxItem();
-            ((System.Web.UI.Control)(__ctrl)).ApplyStyleSheetSkin(this.Page);
+            __ctrl.ApplyStyleSheetSkin(this.Page);
             __ctrl.Text = "Text Field";
             __ctrl.Value = "1";
             __ctrl.ToolTip = "A basic single line text box custom field to allow simple text input";
@@ -431,7 +414,7 @@ namespace ASP {
         private Telerik.Web.UI.RadComboBoxItem __BuildControl__control680() {
             Telerik.Web.UI.RadComboBoxItem __ctrl;
             __ctrl = new Telerik.Web.UI.RadComboBoxItem();
-            ((System.Web.UI.Control)(__ctrl)).ApplyStyleSheetSkin(this.Page);
+            __ctrl.ApplyStyleSheetSkin(this.Page);
             __ctrl.Text = "Free Text Field (unlimited text)";
             __ctrl.Value = "2";
             __ctrl.ToolTip = "A multiline text area custom field to allow input of longer text strings";
@@ -443,7 +426,7 @@ namespace ASP {
         private Telerik.Web.UI.RadComboBoxItem __BuildControl__control681() {
             Telerik.Web.UI.RadComboBoxItem __ctrl;
             __ctrl = new Telerik.Web.UI.RadComboBoxItem();
-            ((System.Web.UI.Control)(__ctrl)).ApplyStyleSheetSkin(this.Page);
+            __ctrl.ApplyStyleSheetSkin(this.Page);
             __ctrl.Text = "Password";
             __ctrl.Value = "3";
             __ctrl.ToolTip = "A masked password field";
@@ -455,7 +438,7 @@ namespace ASP {
         private Telerik.Web.UI.RadComboBoxItem __BuildControl__control682() {
             Telerik.Web.UI.RadComboBoxItem __ctrl;
             __ctrl = new Telerik.Web.UI.RadComboBoxItem();
-            ((System.Web.UI.Control)(__ctrl)).ApplyStyleSheetSkin(this.Page);
+            __ctrl.ApplyStyleSheetSkin(this.Page);
             __ctrl.Text = "Select List";
             __ctrl.Value = "4";
             __ctrl.ToolTip = "A single select list with a configurable list of options";

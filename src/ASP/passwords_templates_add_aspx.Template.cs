@@ -260,7 +260,7 @@ namespace ASP {
             global::System.Web.UI.WebControls.TextBox dataBindingExpressionBuilderTarget;
             System.Web.UI.Control Container;
             dataBindingExpressionBuilderTarget = ((global::System.Web.UI.WebControls.TextBox)(sender));
-            Container = ((System.Web.UI.Control)(dataBindingExpressionBuilderTarget.BindingContainer));
+            Container = dataBindingExpressionBuilderTarget.BindingContainer;
             dataBindingExpressionBuilderTarget.Visible = (global::System.Convert.ToString(System.Web.UI.DataBinder.Eval(Container, "DataItem.ID")) == "1");
         }
         
@@ -279,7 +279,7 @@ namespace ASP {
             global::System.Web.UI.WebControls.TextBox dataBindingExpressionBuilderTarget;
             System.Web.UI.Control Container;
             dataBindingExpressionBuilderTarget = ((global::System.Web.UI.WebControls.TextBox)(sender));
-            Container = ((System.Web.UI.Control)(dataBindingExpressionBuilderTarget.BindingContainer));
+            Container = dataBindingExpressionBuilderTarget.BindingContainer;
             dataBindingExpressionBuilderTarget.Visible = (global::System.Convert.ToString(System.Web.UI.DataBinder.Eval(Container, "DataItem.ID")) == "2");
         }
         
@@ -439,7 +439,7 @@ namespace ASP {
             global::System.Web.UI.WebControls.CheckBox dataBindingExpressionBuilderTarget;
             System.Web.UI.Control Container;
             dataBindingExpressionBuilderTarget = ((global::System.Web.UI.WebControls.CheckBox)(sender));
-            Container = ((System.Web.UI.Control)(dataBindingExpressionBuilderTarget.BindingContainer));
+            Container = dataBindingExpressionBuilderTarget.BindingContainer;
             dataBindingExpressionBuilderTarget.Checked = global::System.Convert.ToBoolean(System.Web.UI.DataBinder.Eval(Container, "DataItem.HideColumn"));
         }
         

@@ -33,7 +33,7 @@ namespace Telerik.Web.UI
         public string OldValue { get; private set; }
     }
 
-    // A WebControl (callers cast items to WebControl and set CssClass, ToolTip, Enabled, Attributes on them);
+    // A WebControl (callers set CssClass, ToolTip, Enabled, Attributes on items);
     // never rendered itself: the combo box writes it as an <option>.
     public class RadComboBoxItem : WebControl
     {
