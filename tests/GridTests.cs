@@ -5,7 +5,7 @@ using System.Text.RegularExpressions;
 using System.Web;
 using Xunit;
 
-// Job 6: the field grids of /passwords/templates/add.aspx?list=N, on a password list of the test's own
+// The field grids of /passwords/templates/add.aspx?list=N, on a password list of the test's own
 // (columns Title, GenericField1, Notes in that order; user 1 jsmith has Modify on it).
 public class GridTests
 {

@@ -4,7 +4,7 @@ using System.IO;
 using System.Linq;
 using Xunit;
 
-// Job 3: picking the template's image from the web root's images/LookupImages/.
+// Picking the template's image from the web root's images/LookupImages/.
 public class ImageTests
 {
     static readonly string LookupImages = Path.Combine(Environment.GetEnvironmentVariable("PASSWORDSTATE_WEB")

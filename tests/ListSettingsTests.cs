@@ -2,7 +2,7 @@ using System;
 using System.Linq;
 using Xunit;
 
-// Job 2: the page opened for list N takes the template's settings from list N.
+// The page opened for list N takes the template's settings from list N.
 public class ListSettingsTests
 {
     static Page Open(int list, string user = "jsmith")
@@ -13,7 +13,7 @@ public class ListSettingsTests
     [Fact]
     public void TheFormCarriesTheListsSettings()
     {
-        var list = Site.NewList("passwordlist = 'Job Two', description = 'Second job', guide = '<p>Job two guide</p>', allowexport = true, " +
+        var list = Site.NewList("passwordlist = 'Web Servers', description = 'Servers of the web farm', guide = '<p>Web servers guide</p>', allowexport = true, " +
             "timebasedaccessrequired = true, passwordresetenabled = false, onetimepasswords = true, forcepasswordgenerator = false, hidepasswords = true, " +
             "showguide = false, passwordgeneratorid = 3, codepage = '1252', authenticationtype = 1, authenticationpassword = 'Secret8', " +
             "authenticationpersession = true, preventexpirydatemodification = true, resetexpirydate = 45, setexpirydate = 60, preventdragdrop = false, " +
@@ -24,9 +24,9 @@ public class ListSettingsTests
         Site.Sql("UPDATE passwordlistcolumns SET enabled = false, required = true WHERE passwordlistid = @p0 AND columnid = 'UserName'", list);
         var page = Open(list);
 
-        Assert.Equal("Job Two", page.Attribute("PasswordList", "value"));
-        Assert.Equal("Second job", page.Attribute("Description", "value"));
-        Assert.Contains("&lt;p&gt;Job two guide&lt;/p&gt;</textarea>", page.Body);
+        Assert.Equal("Web Servers", page.Attribute("PasswordList", "value"));
+        Assert.Equal("Servers of the web farm", page.Attribute("Description", "value"));
+        Assert.Contains("&lt;p&gt;Web servers guide&lt;/p&gt;</textarea>", page.Body);
         foreach (var id in new[] { "AllowExport", "TimeBasedAccessRequired", "OneTimePasswords", "HidePasswords", "PreventExpiryDateModification",
             "PreventBadPasswordUse", "ProvideAccessReason", "EnablePasswordResetSchedule", "AuthenticationPerSession", "ExpiryDateResetOption",
             "SetExpiryDateOption", "PreventPasswordReuseCheckBox" })

@@ -2,7 +2,7 @@ using System;
 using System.Net;
 using Xunit;
 
-// Job 1: opening /passwords/templates/add.aspx?list=N on the running site.
+// Opening /passwords/templates/add.aspx?list=N on the running site.
 public class PageTests
 {
     [Fact]

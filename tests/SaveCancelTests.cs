@@ -3,7 +3,7 @@ using System.Collections.Generic;
 using System.Linq;
 using Xunit;
 
-// Jobs 4 and 5: Save stores the template and leaves as Cancel does; Cancel goes back by Session["NavigatedFromAdministration"].
+// Save stores the template and leaves as Cancel does; Cancel goes back by Session["NavigatedFromAdministration"].
 public class SaveCancelTests
 {
     static Page Save(Site site, int list, string name, string description)

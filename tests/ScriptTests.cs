@@ -6,7 +6,7 @@ using OpenQA.Selenium.Chrome;
 using OpenQA.Selenium.Support.UI;
 using Xunit;
 
-// Job 7: the page script in headless Chromium (Debian's chromium and chromium-driver) against the running site.
+// The page script in headless Chromium (Debian's chromium and chromium-driver) against the running site.
 public class ScriptTests
 {
     [Fact]

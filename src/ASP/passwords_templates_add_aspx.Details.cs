@@ -1,4 +1,4 @@
-// Build methods of the Password List Details tab that src/passwords/templates/__CodeGen.cs calls.
+// Build methods of the Password List Details tab that __BuildControlPasswordListDetailsPage (passwords_templates_add_aspx.DetailsPage.cs) calls.
 namespace ASP {
     
     

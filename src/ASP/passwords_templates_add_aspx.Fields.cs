@@ -1,4 +1,4 @@
-// Build methods of the Customize Fields tab that the slices call: standard field rows and generic fields 1-5.
+// Build methods of the Customize Fields tab: standard field rows and generic fields 1-5.
 namespace ASP {
     
     

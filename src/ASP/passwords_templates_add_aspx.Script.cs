@@ -5,7 +5,7 @@ namespace ASP {
     
     public partial class passwords_templates_add_aspx : global::passwords_templates_add {
         
-        // The page script that __RenderRadCodeBlock1 writes in slices (src/passwords/templates/add.aspx.script.txt, embedded by Passwordstate.Web.csproj).
+        // The page script that __RenderRadCodeBlock1 writes in parts (src/passwords/templates/add.aspx.script.txt, embedded by Passwordstate.Web.csproj).
         private const string __scriptResourceName = "passwords_templates_add.script";
         
         private static byte[] __scriptResource;
